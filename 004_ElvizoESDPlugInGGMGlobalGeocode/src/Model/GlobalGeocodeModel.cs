@@ -1160,24 +1160,24 @@ public			IPlugInLog						logger			{ get; set; }
 		}
 		
 		/// <summary>
-		/// Writes the three PRT centerline keys from the deu* properties and also saves the DEU
+		/// Writes the three PRT centerline keys from the prt* properties and also saves the DEU
 		/// position-accuracy key.
 		/// </summary>
 		private void savePRTOptions()
 		{
-			if (!string.IsNullOrEmpty(deuUseCenterlineOffset))
+			if (!string.IsNullOrEmpty(prtUseCenterlineOffset))
 			{
-				Options[GlobalGeocodeModel.PRT_USE_CENTERLINE_OFFSET] = deuUseCenterlineOffset;
+				Options[GlobalGeocodeModel.PRT_USE_CENTERLINE_OFFSET] = prtUseCenterlineOffset;
 			}
 			
-			if (!string.IsNullOrEmpty(deuCenterlineOffset))
+			if (!string.IsNullOrEmpty(prtCenterlineOffset))
 			{
-				Options[GlobalGeocodeModel.PRT_CENTERLINE_OFFSET] = deuCenterlineOffset;
+				Options[GlobalGeocodeModel.PRT_CENTERLINE_OFFSET] = prtCenterlineOffset;
 			}
 			
-			if (!string.IsNullOrEmpty(deuCenterlineOffsetUnits))
+			if (!string.IsNullOrEmpty(prtCenterlineOffsetUnits))
 			{
-				Options[GlobalGeocodeModel.PRT_CENTERLINE_OFFSET_UNITS] = deuCenterlineOffsetUnits;
+				Options[GlobalGeocodeModel.PRT_CENTERLINE_OFFSET_UNITS] = prtCenterlineOffsetUnits;
 			}
 
 			if (!string.IsNullOrEmpty(deuKeyPostitionAccuracy))

@@ -1,0 +1,101 @@
+using System;
+using System.Windows.Forms;
+
+using Elvizo.ESD.PlugIn.GGM.GlobalGeocode.Model;
+
+namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.CAN
+{
+    /// <summary>
+    /// Canada geocoding options: address point interpolation and the projection of the point
+    /// onto the street centerline with its offset, stored as "true"/"false" and text.
+    /// </summary>
+    public partial class UserControlCANGeocoding : UserControl
+    {
+        #region Events
+
+        public event EventHandler ContentChanged;
+
+        /// <summary>
+        /// Raised with the centerline projection CheckBox as sender whenever it is ticked or
+        /// cleared, so the point positioning offsets can follow it.
+        /// </summary>
+        public event EventHandler CANCenterlineProjectionPointChecked;
+
+        #endregion
+
+        #region Constructors
+
+        public UserControlCANGeocoding()
+        {
+            InitializeComponent();
+        }
+
+        #endregion
+
+        #region Properties
+
+        public bool CalculateCenterline
+        {
+            get { return checkBoxCenterlineProjection.Checked; }
+            set { checkBoxCenterlineProjection.Checked = value; }
+        }
+
+        #endregion
+
+        #region Methods
+
+        public void SaveChanges(ref GlobalGeocodeModel model)
+        {
+            model.canUseAddressPointInterpolation = ToOption(checkBoxAddressPointInterpolation.Checked);
+            model.canUseCenterlineOffset = ToOption(CalculateCenterline);
+            model.canCenterlineOffset = textBoxCenterlineOffset.Text;
+            model.canCenterlineOffsetUnits = comboBoxCenterlineOffsetUnits.Text;
+        }
+
+        /// <summary>
+        /// The model writes CAN.USE_ADDRESS_POINT_INTERPOLATION but does not read it back, so
+        /// while that property is unset its stored option is shown.
+        /// </summary>
+        public void LoadChanges(ref GlobalGeocodeModel model)
+        {
+            checkBoxAddressPointInterpolation.Checked = Convert.ToBoolean(model.canUseAddressPointInterpolation ?? model.Options[GlobalGeocodeModel.CAN_USE_ADDRESS_POINT_INTERPOLATION]);
+            CalculateCenterline = Convert.ToBoolean(model.canUseCenterlineOffset);
+            textBoxCenterlineOffset.Text = model.canCenterlineOffset;
+            comboBoxCenterlineOffsetUnits.SelectedIndex = Math.Max(comboBoxCenterlineOffsetUnits.Items.IndexOf(model.canCenterlineOffsetUnits ?? ""), 0);
+        }
+
+        private static string ToOption(bool value)
+        {
+            return value ? "true" : "false";
+        }
+
+        #endregion
+
+        #region Event handlers
+
+        /// <summary>
+        /// The offset applies only to a point projected onto the centerline.
+        /// </summary>
+        private void checkBoxCenterlineProjection_CheckedChanged(object sender, EventArgs e)
+        {
+            textBoxCenterlineOffset.Enabled = CalculateCenterline;
+            comboBoxCenterlineOffsetUnits.Enabled = CalculateCenterline;
+            if (this.CANCenterlineProjectionPointChecked != null)
+                this.CANCenterlineProjectionPointChecked(checkBoxCenterlineProjection, EventArgs.Empty);
+            OnControlChanged();
+        }
+
+        private void control_Changed(object sender, EventArgs e)
+        {
+            OnControlChanged();
+        }
+
+        private void OnControlChanged()
+        {
+            if (this.ContentChanged != null)
+                this.ContentChanged(this, EventArgs.Empty);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,95 @@
+using System;
+using System.Windows.Forms;
+
+using Elvizo.ESD.PlugIn.GGM.GlobalGeocode.Model;
+
+namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.PRT
+{
+    /// <summary>
+    /// Portugal geocoding options: the projection of the point onto the street centerline with its
+    /// offset, stored as "true"/"false" and text.
+    /// </summary>
+    public partial class UserControlPRTGeocoding : UserControl
+    {
+        #region Events
+
+        public event EventHandler ContentChanged;
+
+        /// <summary>
+        /// Raised with the centerline projection CheckBox as sender whenever it is ticked or
+        /// cleared, so the point positioning offsets can follow it.
+        /// </summary>
+        public event EventHandler CenterlineProjectionPointChecked;
+
+        #endregion
+
+        #region Constructors
+
+        public UserControlPRTGeocoding()
+        {
+            InitializeComponent();
+        }
+
+        #endregion
+
+        #region Properties
+
+        public bool CalculateCenterline
+        {
+            get { return checkBoxCenterlineProjection.Checked; }
+            set { checkBoxCenterlineProjection.Checked = value; }
+        }
+
+        #endregion
+
+        #region Methods
+
+        public void SaveChanges(ref GlobalGeocodeModel model)
+        {
+            model.prtUseCenterlineOffset = ToOption(CalculateCenterline);
+            model.prtCenterlineOffset = textBoxCenterlineOffset.Text;
+            model.prtCenterlineOffsetUnits = comboBoxCenterlineOffsetUnits.Text;
+        }
+
+        public void LoadChanges(ref GlobalGeocodeModel model)
+        {
+            CalculateCenterline = Convert.ToBoolean(model.prtUseCenterlineOffset);
+            textBoxCenterlineOffset.Text = model.prtCenterlineOffset;
+            comboBoxCenterlineOffsetUnits.SelectedIndex = Math.Max(comboBoxCenterlineOffsetUnits.Items.IndexOf(model.prtCenterlineOffsetUnits ?? ""), 0);
+        }
+
+        private static string ToOption(bool value)
+        {
+            return value ? "true" : "false";
+        }
+
+        #endregion
+
+        #region Event handlers
+
+        /// <summary>
+        /// The offset applies only to a point projected onto the centerline.
+        /// </summary>
+        private void checkBoxCenterlineProjection_CheckedChanged(object sender, EventArgs e)
+        {
+            textBoxCenterlineOffset.Enabled = CalculateCenterline;
+            comboBoxCenterlineOffsetUnits.Enabled = CalculateCenterline;
+            if (this.CenterlineProjectionPointChecked != null)
+                this.CenterlineProjectionPointChecked(checkBoxCenterlineProjection, EventArgs.Empty);
+            OnControlChanged();
+        }
+
+        private void control_Changed(object sender, EventArgs e)
+        {
+            OnControlChanged();
+        }
+
+        private void OnControlChanged()
+        {
+            if (this.ContentChanged != null)
+                this.ContentChanged(this, EventArgs.Empty);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,75 @@
+using System;
+using System.Windows.Forms;
+
+using Elvizo.ESD.PlugIn.GGM.GlobalGeocode.Model;
+
+namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.USA
+{
+    /// <summary>
+    /// USA return options shown above the return values: mixed case output and the corrected
+    /// last line, stored as "true"/"false".
+    /// </summary>
+    public partial class UserControlUSReturnValuesTop : UserControl
+    {
+        #region Events
+
+        public event EventHandler ContentChanged;
+
+        #endregion
+
+        #region Constructors
+
+        public UserControlUSReturnValuesTop()
+        {
+            InitializeComponent();
+        }
+
+        #endregion
+
+        #region Properties
+
+        public bool Mixed_Case
+        {
+            get { return checkBoxMixedCase.Checked; }
+            set { checkBoxMixedCase.Checked = value; }
+        }
+
+        public bool Output_Corrected
+        {
+            get { return checkBoxOutputCorrected.Checked; }
+            set { checkBoxOutputCorrected.Checked = value; }
+        }
+
+        #endregion
+
+        #region Methods
+
+        public void SaveChanges(ref GlobalGeocodeModel model)
+        {
+            model.usaFindMixedCase = Mixed_Case ? "true" : "false";
+            model.usaFindCorrectLastLine = Output_Corrected ? "true" : "false";
+        }
+
+        /// <summary>
+        /// The model writes both options but does not read them back, so while the properties
+        /// are unset their stored options are shown.
+        /// </summary>
+        public void LoadChanges(GlobalGeocodeModel model)
+        {
+            Mixed_Case = Convert.ToBoolean(model.usaFindMixedCase ?? model.Options[GlobalGeocodeModel.USA_GS_FIND_MIXED_CASE]);
+            Output_Corrected = Convert.ToBoolean(model.usaFindCorrectLastLine ?? model.Options[GlobalGeocodeModel.USA_GS_FIND_CORRECT_LASTLINE]);
+        }
+
+        #endregion
+
+        #region Event handlers
+
+        private void checkBox_CheckedChanged(object sender, EventArgs e)
+        {
+            if (this.ContentChanged != null)
+                this.ContentChanged(this, EventArgs.Empty);
+        }
+
+        #endregion
+    }
+}
