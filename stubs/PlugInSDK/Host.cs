@@ -1,5 +1,6 @@
 // Stand-in for the host program's side of the plug-in contract: the context it hands to models and views,
-// and the services that context offers (console log, message boxes and editor dialogs, web-service set-up).
+// and the services that context offers (console log, message boxes and editor dialogs, web-service set-up,
+// port fields: Ports.cs).
 // The host is not available; example/PlugInHost and the tests drive plug-ins through these classes.
 using System;
 using System.Collections.Generic;
@@ -38,6 +39,8 @@ namespace Elvizo.ESD.EnterpriseServer.PlugInSDK.Host
             Register<IPlugInLog>(new ConsoleLog());
             Register<IDialog>(new HostDialog());
             Register<IRuntimeWebServiceInitializer>(new WebServiceInitializer());
+            Register<IPortInfo>(new PortInfo(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PortFields.txt")));
+            Register<IFieldFactory>(new FieldFactory());
         }
 
         public void Register<T>(T service) where T : class
