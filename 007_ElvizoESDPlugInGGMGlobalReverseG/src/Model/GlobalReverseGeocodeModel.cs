@@ -18,7 +18,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.Model
     /// defaults and saves them back, lists the countries of a chosen database, and tracks the
     /// selected per-country return fields as a '|'-separated list.
     /// </summary>
-    public class GlobalReverseGeocodeModel : BaseModel, IStageOptions, IConfigurable
+    public class GlobalReverseGeocodeModel : BaseModel, IStageOptions, IConfigurable, IDynamicMetadata
     {
         #region new implement for the 10.3.0	
         /// <summary>
@@ -450,6 +450,19 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.Model
         {
             // This stage reports no input metadata for any port.
             return null;
+        }
+
+        /// <summary>
+        /// Get Output Metadata: the output fields the chosen return values offer
+        /// </summary>
+        /// <param name="portIndex">Zero-based port index; the filter reads port 0</param>
+        public IList GetOutputMetadata(int portIndex)
+        {
+            if (OUTPORTS_FILTER == null)
+            {
+                OUTPORTS_FILTER = new ReverseGeocodeOutputPortFilter(Context, this);
+            }
+            return OUTPORTS_FILTER.filter();
         }
 
         private void populateCountryCodes()

@@ -361,13 +361,14 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.View
           selectedCountry = "CAN";
           AddCountryReturnValueControl(this.canReturnValues1);
           break;
-        // DEU and ITA call AddCountryReturnValueControl with no control, so tableLayoutPanel1
-        // keeps whatever it already holds.
+        // DEU and ITA have no return-value control, so the previous country's control is taken
+        // out of tableLayoutPanel1.
         case "DEU":
           this.FindOptionsExandableGrpBox.Visible = false;
           this.MultipleResultsExpandableGrpBox.Visible = false;
           changeGlobalDefaultOptionsState(false);
           selectedCountry = "DEU";
+          RemoveCountryReturnValueControl();
           break;
         case "IND":
           this.FindOptionsExandableGrpBox.Visible = false;
@@ -381,6 +382,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.View
           this.MultipleResultsExpandableGrpBox.Visible = false;
           changeGlobalDefaultOptionsState(false);
           selectedCountry = "ITA";
+          RemoveCountryReturnValueControl();
           break;
         case "JPN":
           this.FindOptionsExandableGrpBox.Visible = false;
@@ -420,6 +422,13 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.View
         tableLayoutPanel1.Controls.RemoveAt(0);
       tableLayoutPanel1.Controls.Add(userControl, 0, 0);
       userControl.Visible = true;
+    }
+
+    void RemoveCountryReturnValueControl()
+    {
+      this.ReturnValuesExpandableGrpBox.ExpandedSize = this.DefaultReturnValueExpandedSize;
+      if (tableLayoutPanel1.Controls.Count > 0)
+        tableLayoutPanel1.Controls.RemoveAt(0);
     }
 
     /// <summary>
