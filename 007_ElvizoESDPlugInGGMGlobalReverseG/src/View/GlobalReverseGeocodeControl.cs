@@ -79,7 +79,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.View
     /// </summary>
     private void populateCountries()
     {
-      List<country> countries = _model.getCountries(true, true, DatabaseResource);
+      List<country> countries = _model.getCountries(true, true, _model.DatabaseResource);
       UltraExplorerBarGroup countryGroup = (UltraExplorerBarGroup)ultraExplorerBar1.Groups[1];
       countryGroup.Items.Clear();
       if (countries != null && countries.Count > 0)
