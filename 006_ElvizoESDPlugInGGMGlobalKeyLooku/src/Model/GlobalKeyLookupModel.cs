@@ -7,7 +7,6 @@ using Elvizo.ESD.PlugIn.GGM.GlobalGeocodeCommon;
 using System.Collections.Generic;
 using Elvizo.ESD.PlugIn.WebServiceProxy.GlobalGeocodeService;
 using System.Resources;
-using Elvizo.ESD.APPS.DatabaseResource;
 
 namespace Elvizo.ESD.PlugIn.GGM.GlobalKeyLookup.Model
 {
