@@ -54,6 +54,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocodeCommon.UserControls
             // 
             resources.ApplyResources(this.dropDownDatabaseResource, "dropDownDatabaseResource");
             this.dropDownDatabaseResource.Name = "dropDownDatabaseResource";
+            this.dropDownDatabaseResource.SelectedIndexChanged += new System.EventHandler(this.dropDownDatabaseResource_SelectedIndexChanged);
             // 
             // errorProvider1
             // 

@@ -112,8 +112,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocodeCommon.UserControls
             InitializeComponent();
         }
         /// <summary>
-        /// Runs only if attached to the combo box's SelectedIndexChanged event, which
-        /// InitializeComponent does not do.
+        /// Attached to the combo box's SelectedIndexChanged event in InitializeComponent.
         /// </summary>
         private void dropDownDatabaseResource_SelectedIndexChanged(object sender, EventArgs e)
         {

@@ -50,9 +50,9 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocodeCommon.UserControls
 			InitializeComponent();
 			_countryInformationListDictionary = new Dictionary<string, List<CountryInformation>>();
 			_countryInformationListDictionaryDefault = new Dictionary<string, List<dictionaryInfo>>();
-			toolTip1.Show( Resources.ReloadDictionaries, buttonReloadDictionaries );
-			toolTip1.Show( Resources.DictionaryMoveDown, buttonMoveDown );
-			toolTip1.Show( Resources.DictionaryMoveUp, buttonMoveUp );
+			toolTip1.SetToolTip( buttonReloadDictionaries, Resources.ReloadDictionaries );
+			toolTip1.SetToolTip( buttonMoveDown, Resources.DictionaryMoveDown );
+			toolTip1.SetToolTip( buttonMoveUp, Resources.DictionaryMoveUp );
 			selectedItemAppearance = new Appearance();
 			_lastSelectedUltraExplorerBarItem = null;
 			selectedItemAppearance.BackColor = SystemColors.MenuHighlight;
