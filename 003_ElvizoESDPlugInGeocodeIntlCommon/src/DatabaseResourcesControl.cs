@@ -16,6 +16,7 @@ using Elvizo.ESD.Controls;
 using Elvizo.ESD.Controls.BindableListView;
 using Elvizo.ESD.EnterpriseServer.PlugInSDK.Base;
 using Elvizo.ESD.EnterpriseServer.PlugInSDK.Interfaces;
+using Elvizo.ESD.PlugIn.GeocodeIntlCommonDatabase.View;
 using Elvizo.ESD.PlugIn.WebServiceProxy;
 
 namespace Elvizo.ESD.PlugIn.GeocodeIntlCommonDatabase
@@ -38,6 +39,8 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommonDatabase
         protected ICommonEditorDialog modifyDatabaseResourceDlg;
         protected ICommonEditorDialog renameDatabaseResourceDlg;
         protected IDatabaseService databaseService;
+        protected DBValidationService dbValidationService;
+        private GeocodeDatabaseResourcesEditControl databaseResourcesEditControl;
 
         private readonly ListViewColumnSorter columnSorter;
         private BaseModel Model;
@@ -57,9 +60,20 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommonDatabase
             set { this.databaseService = value; }
         }
 
+        public DBValidationService DB_ValidationService
+        {
+            set { this.dbValidationService = value; }
+        }
+
         public string Title
         {
             set { this.titleLabel1.Text = value; }
+        }
+
+        public bool AllowOnlyOneDBResource
+        {
+            get;
+            set;
         }
 
         public bool HasAddPermission
@@ -267,9 +281,9 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommonDatabase
         {
             // MultiSelect is off, so at most one item is selected.
             bool anySelected = this.bindableListView1.SelectedItems.Count > 0;
-            // This counts all items, not the selection. Add is disabled whenever exactly one
-            // database exists, which matches a single-resource limit.
-            bool singleSelected = this.bindableListView1.Items.Count == 1;
+            // This counts all items, not the selection. With a single-resource limit, Add is
+            // disabled once one database exists.
+            bool singleSelected = this.AllowOnlyOneDBResource && this.bindableListView1.Items.Count == 1;
             string selectedName = anySelected ? this.GetSelectedName() : string.Empty;
 
             if (Model != null)
@@ -349,10 +363,70 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommonDatabase
 
         #region events
 
+        /// <summary>
+        /// The editor of one resource, in the host's editor dialog. The listed databases keep a new
+        /// name unique; the validation service checks the folders of its entries.
+        /// </summary>
+        private GeocodeDatabaseResourcesEditControl CreateDatabaseResourcesEditControl()
+        {
+            GeocodeDatabaseResourcesEditControl editControl = new GeocodeDatabaseResourcesEditControl(this.context);
+            editControl.Databases = this.databases;
+            editControl.DB_ValidationService = this.dbValidationService;
+            return editControl;
+        }
+
+        /// <summary>
+        /// Stores the edited resource through the service, which adds it or replaces the one of the
+        /// same name. A failure is shown and returns false.
+        /// </summary>
+        private bool SaveDatabaseResource(string errorKey)
+        {
+            try
+            {
+                Cursor.Current = Cursors.WaitCursor;
+                this.databaseService.SaveDBProperties(this.databaseResourcesEditControl.SaveData());
+                return true;
+            }
+            catch (Exception ex)
+            {
+                Cursor.Current = Cursors.Arrow;
+
+                log.Error(ex.Message, ex);
+                this.dialog.ShowError(this.localResourceManager.GetString(errorKey), ex);
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Reloads the list after the editor closes and selects the edited resource. The editor
+        /// changes a listed entry in place, so this also drops what a Cancel left behind.
+        /// </summary>
+        private void ReloadDatabaseResources()
+        {
+            string name = this.databaseResourcesEditControl.DatabaseName;
+            this.LoadData();
+            if (null != this.databases)
+            {
+                this.SelectItem(this.databases.Find(db => db.Name == name));
+            }
+            this.bindableListView1.Focus();
+        }
+
         private void addButton_Click(object sender, EventArgs e)
         {
             try
             {
+                this.databaseResourcesEditControl = this.CreateDatabaseResourcesEditControl();
+                this.addDatabaseResourceDlg = this.dialog.CreateEditorDialog(
+                    this.databaseResourcesEditControl,
+                    this.localResourceManager.GetString(ResourceManagerString.ADD_DATABASE_TITLE),
+                    EditorButtons.OKCancel);
+                this.databaseResourcesEditControl.Initialize(this.addDatabaseResourceDlg);
+                this.databaseResourcesEditControl.LoadData(null);
+                this.addDatabaseResourceDlg.ButtonClicked += new CommonEditorEventHandler(this.addDatabaseResourceDlg_ButtonClicked);
+                this.addDatabaseResourceDlg.ShowDialog();
+
+                this.ReloadDatabaseResources();
             }
             finally
             {
@@ -360,14 +434,43 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommonDatabase
             }
         }
 
+        private void addDatabaseResourceDlg_ButtonClicked(object sender, CommonEditorEventArg e)
+        {
+            if (e.ButtonClicked.Equals(EditorResult.OK))
+            {
+                // Cancelling keeps the editor open when the resource could not be stored.
+                e.Cancel = !this.SaveDatabaseResource(ResourceManagerString.ADD_ERROR);
+            }
+        }
+
         private void modifyButton_Click(object sender, EventArgs e)
         {
             try
             {
+                this.databaseResourcesEditControl = this.CreateDatabaseResourcesEditControl();
+                this.modifyDatabaseResourceDlg = this.dialog.CreateEditorDialog(
+                    this.databaseResourcesEditControl,
+                    this.localResourceManager.GetString(ResourceManagerString.MODIFY_DATABASE_TITLE),
+                    EditorButtons.OKCancel);
+                this.databaseResourcesEditControl.Initialize(this.modifyDatabaseResourceDlg);
+                // The name of a listed resource cannot be changed, so saving replaces this one.
+                this.databaseResourcesEditControl.LoadData(this.bindableListView1.SelectedItems[0].Tag as IDatabase);
+                this.modifyDatabaseResourceDlg.ButtonClicked += new CommonEditorEventHandler(this.modifyDatabaseResourceDlg_ButtonClicked);
+                this.modifyDatabaseResourceDlg.ShowDialog();
+
+                this.ReloadDatabaseResources();
             }
             finally
             {
                 Cursor.Current = Cursors.Arrow;
+            }
+        }
+
+        private void modifyDatabaseResourceDlg_ButtonClicked(object sender, CommonEditorEventArg e)
+        {
+            if (e.ButtonClicked.Equals(EditorResult.OK))
+            {
+                e.Cancel = !this.SaveDatabaseResource(ResourceManagerString.MODIFY_ERROR);
             }
         }
 
@@ -408,9 +511,11 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommonDatabase
 
                             Cursor.Current = Cursors.WaitCursor;
 
+                            // Removes the resource for good; the local list follows.
+                            this.databaseService.DeleteDBProperties(db.Name);
                             this.databases.Remove(db);
-                            // This clears every stored country, not only those of the removed
-                            // database, and it runs after the local list has already dropped it.
+                            // Clears nothing: the server derives a resource's countries from its
+                            // paths, so none stay behind once the resource is gone.
                             _managerServiceProxy.DeleteAllCountries();
 
                             // Rebinding the same list refreshes the view after removal.

@@ -96,6 +96,14 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommonDatabase
         #region Event Handlers
         private void browseButton_Click(object sender, EventArgs e)
         {
+            using (FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog())
+            {
+                folderBrowserDialog.SelectedPath = this.DatabasePath;
+                if (folderBrowserDialog.ShowDialog(this) == DialogResult.OK)
+                {
+                    this.DatabasePath = folderBrowserDialog.SelectedPath;
+                }
+            }
         }
 
         /// <summary>

@@ -705,7 +705,6 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommonDatabase
 
                 ValidateEditorDialog();
             }
-            RefreshList();
         }
         #endregion
 

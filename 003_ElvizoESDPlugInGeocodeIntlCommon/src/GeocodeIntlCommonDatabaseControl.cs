@@ -94,6 +94,9 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommonDatabase
             // Title is copied once at this point. Setting it later does not update the label.
             this.databaseResourcesControl1.Title = Title;
             this.dbValidationService = new DBValidationService(context);
+            // The resource editor checks the folders of its entries with it.
+            this.databaseResourcesControl1.DB_ValidationService = this.dbValidationService;
+            this.databaseResourcesControl1.AllowOnlyOneDBResource = AllowOnlyOneDBResource;
 
         }
 
