@@ -1,6 +1,5 @@
 using Elvizo.ESD.EnterpriseServer.PlugInSDK.Base;
 using Elvizo.ESD.EnterpriseServer.PlugInSDK.Interfaces;
-using Elvizo.ESD.EnterpriseServer.PlugInSDK.Toolkits;
 using Elvizo.ESD.PlugIn.GeocodeIntlCommon.View;
 using System;
 using System.Windows.Forms;

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Resources;
 using Elvizo.ESD.Controls;
-using AddressDoctorR5;
 
 namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon.View
 {

@@ -4,7 +4,6 @@ using System.Resources;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Elvizo.ESD.Controls;
-using AddressDoctorR5;
 
 namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon.View
 {
@@ -2021,29 +2020,29 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon.View
         }
 
         /// <summary>
-        /// Validates the max candidates box only, whatever box is passed in. It accepts -1 and any
-        /// positive integer and flags everything else. For example, "-1" and "25" pass, while "0",
-        /// "-5" and "abc" get the MustbeIntegerError message.
+        /// Validates the box passed in. It accepts -1 and any positive integer and flags everything
+        /// else. For example, "-1" and "25" pass, while "0", "-5" and "abc" get the
+        /// MustbeIntegerError message.
         /// </summary>
         private void SetError(TextBox textBox)
         {
             // The old error is cleared first, so a value that has become valid loses its icon. An
             // empty error string is also what IsValidated treats as "no error".
-            errorProvider1.SetError(maxCandidatesTextBox, "");
+            errorProvider1.SetError(textBox, "");
             int maxCandidatesValue = 0;
             // When the text is not an integer, the value stays 0 and the range check below sets
             // the same error a second time.
-            try { maxCandidatesValue = Convert.ToInt32(maxCandidatesTextBox.Text); }
+            try { maxCandidatesValue = Convert.ToInt32(textBox.Text); }
             catch (Exception) {
-                InitializeErrorProvider(maxCandidatesTextBox);
-                errorProvider1.SetError(maxCandidatesTextBox, _localResourceManager.GetString(MustbeIntegerError));
+                InitializeErrorProvider(textBox);
+                errorProvider1.SetError(textBox, _localResourceManager.GetString(MustbeIntegerError));
             }
             // 0 and anything at or below -2 are rejected. -1 is the only non-positive value
             // allowed through.
             if (maxCandidatesValue<=-2 || maxCandidatesValue==0)
             {
-                InitializeErrorProvider(maxCandidatesTextBox);
-                errorProvider1.SetError(maxCandidatesTextBox, _localResourceManager.GetString(MustbeIntegerError));
+                InitializeErrorProvider(textBox);
+                errorProvider1.SetError(textBox, _localResourceManager.GetString(MustbeIntegerError));
 
             }
         }
