@@ -115,7 +115,7 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon
       }
 
       /// <summary>
-      /// The default is 50 in the default unit, "feet", when the options carry no offset value.
+      /// The default is 50 in the default unit, feet ("ft"), when the options carry no offset value.
       /// </summary>
       private double offsetFromStreet = 50;
 
@@ -133,7 +133,7 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon
          set { this.offsetFromCorner = value; }
       }
 
-      private string offsetUnit = "feet";
+      private string offsetUnit = "ft";
 
       public string OffsetUnit
       {
@@ -142,10 +142,10 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon
       }
 
       /// <summary>
-      /// Stays empty until a CoordinateSystem option is read. An empty stored value is replaced by
+      /// EPSG:4326 until a CoordinateSystem option is read. An empty stored value is replaced by
       /// EPSG:4326 during loading.
       /// </summary>
-      private string coordinateSystem = "";
+      private string coordinateSystem = "EPSG:4326";
 
       public string CoordinateSystem
       {
