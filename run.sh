@@ -10,7 +10,7 @@ export GEOCODE_SERVER_URL="${GEOCODE_SERVER_URL:-http://127.0.0.1:8090}"
 host=example/PlugInHost/bin/Debug/net48/PlugInHost.exe
 server=stubs/GeocodeServer/bin/Debug/net48/GeocodeServer.exe
 
-if [ ! -f "$host" ] || [ -n "$(find . \( -name .git -o -name bin -o -name obj \) -prune -o -newer "$host" \( -name '*.cs' -o -name '*.resx' -o -name '*.csproj' -o -name '*.png' -o -name '*.txt' \) -print -quit)" ]; then
+if [ ! -f "$host" ] || [ -n "$(find . \( -name .git -o -name bin -o -name obj \) -prune -o -newer "$host" \( -name '*.cs' -o -name '*.resx' -o -name '*.csproj' -o -name '*.png' -o -name '*.txt' -o -name '*.options' \) -print -quit)" ]; then
   dotnet build ElvizoESD.sln -v q -nologo >&2 && touch "$host" || exit 1
 fi
 

@@ -85,7 +85,13 @@ namespace PlugInHost
             PlugInContext context = new PlugInContext();
             BaseModel model = (BaseModel)Activator.CreateInstance(assembly.GetType(stage.Model, true), true);
             BaseView view = (BaseView)Activator.CreateInstance(assembly.GetType(stage.View, true), true);
-            NameValueCollection options = ReadOptions(optionsFile);
+            // The stage definition's options with their defaults, where the designer defines them, then the stored ones.
+            NameValueCollection options = ReadOptions(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, stage.Name + ".options"));
+            NameValueCollection stored = ReadOptions(optionsFile);
+            foreach (string key in stored)
+            {
+                options[key] = stored[key];
+            }
             PrepareModel(model, context, options);
 
             Application.EnableVisualStyles();
