@@ -36,6 +36,7 @@ namespace Infragistics.Win.UltraWinGrid
         private UltraGridRow activeRow;
         private bool initializing;
         private bool syncing;
+        private bool activationPending;
         // The cell whose edit CellChange announces, its pending value and whether CancelUpdate was called.
         private UltraGridCell pendingCell;
         private object pendingValue;
@@ -198,6 +199,7 @@ namespace Infragistics.Win.UltraWinGrid
             }
             SyncCurrentCell();
             syncing = false;
+            ActivateFirstRowLater();
         }
 
         private void source_Changed(object sender, ListChangedEventArgs e)
@@ -231,6 +233,25 @@ namespace Infragistics.Win.UltraWinGrid
             }
             SyncCurrentCell();
             syncing = false;
+            ActivateFirstRowLater();
+        }
+
+        /// <summary>
+        /// As the grid follows its data source's current position, the first row becomes active once rows
+        /// are loaded and none is active; done after the loading code has run, so AfterRowActivate sees
+        /// all the rows.
+        /// </summary>
+        private void ActivateFirstRowLater()
+        {
+            if (activeRow != null || rows.Count == 0 || activationPending || !IsHandleCreated)
+                return;
+            activationPending = true;
+            BeginInvoke(new MethodInvoker(delegate
+            {
+                activationPending = false;
+                if (activeRow == null && rows.Count > 0)
+                    ActiveRow = rows[0];
+            }));
         }
 
         private void AddViewRow(int index)
