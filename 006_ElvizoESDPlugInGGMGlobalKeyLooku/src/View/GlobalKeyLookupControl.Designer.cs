@@ -29,7 +29,6 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalKeyLookup.View
         private void InitializeComponent()
         {
             optionsTableLayout = new System.Windows.Forms.TableLayoutPanel();
-            databaseResourceLabel = new System.Windows.Forms.Label();
             databaseResourcePicker = new Elvizo.ESD.PlugIn.GGM.GlobalGeocodeCommon.UserControls.DatabaseResourcePicker();
             returnAllCandidateInfoLabel = new System.Windows.Forms.Label();
             returnAllCandidateInfoCheckBox = new System.Windows.Forms.CheckBox();
@@ -50,8 +49,8 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalKeyLookup.View
             optionsTableLayout.ColumnCount = 2;
             optionsTableLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 220F));
             optionsTableLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            optionsTableLayout.Controls.Add(databaseResourceLabel, 0, 0);
-            optionsTableLayout.Controls.Add(databaseResourcePicker, 1, 0);
+            optionsTableLayout.Controls.Add(databaseResourcePicker, 0, 0);
+            optionsTableLayout.SetColumnSpan(databaseResourcePicker, 2);
             optionsTableLayout.Controls.Add(returnAllCandidateInfoLabel, 0, 1);
             optionsTableLayout.Controls.Add(returnAllCandidateInfoCheckBox, 1, 1);
             optionsTableLayout.Controls.Add(clientCoordsysNameLabel, 0, 2);
@@ -67,7 +66,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalKeyLookup.View
             optionsTableLayout.Name = "optionsTableLayout";
             optionsTableLayout.Padding = new System.Windows.Forms.Padding(6);
             optionsTableLayout.RowCount = 7;
-            optionsTableLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            optionsTableLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 36F));
             optionsTableLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
             optionsTableLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
             optionsTableLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
@@ -76,15 +75,6 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalKeyLookup.View
             optionsTableLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
             optionsTableLayout.Size = new System.Drawing.Size(560, 240);
             optionsTableLayout.TabIndex = 0;
-            // 
-            // databaseResourceLabel
-            // 
-            databaseResourceLabel.AutoSize = true;
-            databaseResourceLabel.Dock = System.Windows.Forms.DockStyle.Fill;
-            databaseResourceLabel.Name = "databaseResourceLabel";
-            databaseResourceLabel.TabIndex = 0;
-            databaseResourceLabel.Text = "Database resource:";
-            databaseResourceLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // databaseResourcePicker
             // 
@@ -202,7 +192,6 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalKeyLookup.View
         #endregion
 
         private System.Windows.Forms.TableLayoutPanel optionsTableLayout;
-        private System.Windows.Forms.Label databaseResourceLabel;
         private Elvizo.ESD.PlugIn.GGM.GlobalGeocodeCommon.UserControls.DatabaseResourcePicker databaseResourcePicker;
         private System.Windows.Forms.Label returnAllCandidateInfoLabel;
         private System.Windows.Forms.CheckBox returnAllCandidateInfoCheckBox;
