@@ -5,8 +5,6 @@ using System.Collections.Specialized;
 using System.Linq;
 using Elvizo.ESD.EnterpriseServer.PlugInSDK.Base;
 using Elvizo.ESD.EnterpriseServer.PlugInSDK.Interfaces;
-using Elvizo.ESD.PlugIn.GGM.GlobalGeocode.Base;
-using Elvizo.ESD.PlugIn.GGM.GlobalGeocode.Wizard.View;
 using Elvizo.ESD.PlugIn.GGM.GlobalGeocodeCommon.Model;
 using Elvizo.ESD.PlugIn.WebServiceProxy.GlobalGeocodeService;
 
@@ -652,8 +650,6 @@ public			IPlugInLog						logger			{ get; set; }
 			set { options = value; }
 			get { return options; }
 		}
-		
-		private 		OutputPortsFilter	OUTPORTS_FILTER;
 		
 		/// <summary>
 		/// No input metadata is reported for any port.

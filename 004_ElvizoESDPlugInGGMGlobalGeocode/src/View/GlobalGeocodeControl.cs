@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Elvizo.ESD.PlugIn.GGM.GlobalGeocode.Model;
-using Elvizo.ESD.EnterpriseServer.PlugInSDK.Common;
 using Elvizo.ESD.EnterpriseServer.PlugInSDK.Interfaces;
 using Elvizo.ESD.PlugIn.WebServiceProxy.GlobalGeocodeService;
 using Infragistics.Win.UltraWinExplorerBar;

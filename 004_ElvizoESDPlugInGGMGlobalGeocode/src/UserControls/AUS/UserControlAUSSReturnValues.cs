@@ -1,10 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Elvizo.ESD.PlugIn.GGM.GlobalGeocode.Model;
-using Elvizo.ESD.PlugIn.GGM.GlobalGeocode.Present;
 using Elvizo.ESD.PlugIn.GGM.GlobalGeocodeCommon;
-using Elvizo.ESD.PlugInSDK.Interfaces.Enumerations;
-using PlugIn.GGM.GlobalGeocodeCommon;
 namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.AUS
 {
     /// <summary>

@@ -444,6 +444,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.GlobalDefault
 			ReturnAltLangFields = Convert.ToBoolean(model.returnAltLangFields);
 			GeoHashLevel = model.geoHashLevel;
 			DesiredAltLanguage = model.desiredAltLanguage;
+			ReturnInputHouseOnS4Match = Convert.ToBoolean(model.returnInputHouseOnS4Match);
 			// With all candidate data on, the three dependent boxes are forced on, whatever the
 			// model stores for them.
 			if (ReturnAllCandidateData)

@@ -3,7 +3,8 @@ using System.Windows.Forms;
 using System.Text;
 using Elvizo.ESD.EnterpriseServer.PlugInSDK.Interfaces;
 using Elvizo.ESD.EnterpriseServer.PlugInSDK.Base;
-using Elvizo.ESD.PlugIn.DORROLIX.GlobalGeocode.Model;
+using Elvizo.ESD.PlugIn.GGM.GlobalGeocode.Model;
+using Elvizo.ESD.PlugIn.GGM.GlobalGeocode.View;
 using Elvizo.ESD.PlugIn.DORROLIX.GlobalGeocode.View;
 
 namespace Elvizo.ESD.PlugIn.DORROLIX.GlobalGeocode.View

@@ -1,0 +1,25 @@
+using System;
+using System.Windows.Forms;
+using Elvizo.ESD.PlugIn.GGM.GlobalGeocode.Model;
+
+namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.ITA
+{
+    public class UserControlITAReturnValues : UserControl
+    {
+        public event EventHandler ContentChanged;
+
+        public bool HistoricalPostCode { get; set; }
+
+        public void SaveChanges(ref GlobalGeocodeModel model)
+        {
+        }
+
+        public void LoadChanges(GlobalGeocodeModel model)
+        {
+        }
+
+        public void AllCustomData(bool include)
+        {
+        }
+    }
+}
