@@ -64,6 +64,13 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.View
             populateCountries();
             databaseResourcePicker.setup(Context);
             databaseResourcePicker.DatabaseResource = _model.DatabaseResource;
+            // A stage with no resource yet takes the one the picker shows, so the countries and the
+            // stored options follow what the user sees.
+            if (string.IsNullOrEmpty(_model.DatabaseResource))
+            {
+                _model.DatabaseResource = databaseResourcePicker.DatabaseResource;
+                populateCountries();
+            }
 
             // Handlers are attached before LoadChanges runs, so changes raised while loading may
             // also report the panel as changed.
