@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Elvizo.ESD.PlugIn.GGM.GlobalGeocode.Model;
-using Elvizo.ESD.EnterpriseServer.PlugInSDK.Common;
 using Elvizo.ESD.EnterpriseServer.PlugInSDK.Interfaces;
 using Elvizo.ESD.PlugIn.WebServiceProxy.GlobalGeocodeService;
 using Infragistics.Win.UltraWinExplorerBar;
@@ -65,6 +64,13 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.View
             populateCountries();
             databaseResourcePicker.setup(Context);
             databaseResourcePicker.DatabaseResource = _model.DatabaseResource;
+            // A stage with no resource yet takes the one the picker shows, so the countries and the
+            // stored options follow what the user sees.
+            if (string.IsNullOrEmpty(_model.DatabaseResource))
+            {
+                _model.DatabaseResource = databaseResourcePicker.DatabaseResource;
+                populateCountries();
+            }
 
             // Handlers are attached before LoadChanges runs, so changes raised while loading may
             // also report the panel as changed.
