@@ -112,6 +112,13 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.View
       this.databaseResourcePicker.setup(Context);
       this.databaseResourcePicker.DatabaseResource = _model.DatabaseResource;      
       this.databaseResourcePicker.DatabaseResource = _model.DatabaseResource;        
+      // A stage with no resource yet takes the one the picker shows, so the countries and the
+      // stored options follow what the user sees.
+      if (string.IsNullOrEmpty(_model.DatabaseResource))
+      {
+        _model.DatabaseResource = this.databaseResourcePicker.DatabaseResource;
+        populateCountries();
+      }
       // This adds the handlers attached to ContentChanged at this moment. Handlers added to this
       // control's ContentChanged later are not reached through the child controls.
       this.databaseResourcePicker.ContentChanged += ContentChanged;
