@@ -79,7 +79,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.View
     /// </summary>
     private void populateCountries()
     {
-      List<country> countries = _model.getCountries(true, true, DatabaseResource);
+      List<country> countries = _model.getCountries(true, true, _model.DatabaseResource);
       UltraExplorerBarGroup countryGroup = (UltraExplorerBarGroup)ultraExplorerBar1.Groups[1];
       countryGroup.Items.Clear();
       if (countries != null && countries.Count > 0)
@@ -112,6 +112,13 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.View
       this.databaseResourcePicker.setup(Context);
       this.databaseResourcePicker.DatabaseResource = _model.DatabaseResource;      
       this.databaseResourcePicker.DatabaseResource = _model.DatabaseResource;        
+      // A stage with no resource yet takes the one the picker shows, so the countries and the
+      // stored options follow what the user sees.
+      if (string.IsNullOrEmpty(_model.DatabaseResource))
+      {
+        _model.DatabaseResource = this.databaseResourcePicker.DatabaseResource;
+        populateCountries();
+      }
       // This adds the handlers attached to ContentChanged at this moment. Handlers added to this
       // control's ContentChanged later are not reached through the child controls.
       this.databaseResourcePicker.ContentChanged += ContentChanged;
@@ -361,13 +368,14 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.View
           selectedCountry = "CAN";
           AddCountryReturnValueControl(this.canReturnValues1);
           break;
-        // DEU and ITA call AddCountryReturnValueControl with no control, so tableLayoutPanel1
-        // keeps whatever it already holds.
+        // DEU and ITA have no return-value control, so the previous country's control is taken
+        // out of tableLayoutPanel1.
         case "DEU":
           this.FindOptionsExandableGrpBox.Visible = false;
           this.MultipleResultsExpandableGrpBox.Visible = false;
           changeGlobalDefaultOptionsState(false);
           selectedCountry = "DEU";
+          RemoveCountryReturnValueControl();
           break;
         case "IND":
           this.FindOptionsExandableGrpBox.Visible = false;
@@ -381,6 +389,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.View
           this.MultipleResultsExpandableGrpBox.Visible = false;
           changeGlobalDefaultOptionsState(false);
           selectedCountry = "ITA";
+          RemoveCountryReturnValueControl();
           break;
         case "JPN":
           this.FindOptionsExandableGrpBox.Visible = false;
@@ -420,6 +429,13 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.View
         tableLayoutPanel1.Controls.RemoveAt(0);
       tableLayoutPanel1.Controls.Add(userControl, 0, 0);
       userControl.Visible = true;
+    }
+
+    void RemoveCountryReturnValueControl()
+    {
+      this.ReturnValuesExpandableGrpBox.ExpandedSize = this.DefaultReturnValueExpandedSize;
+      if (tableLayoutPanel1.Controls.Count > 0)
+        tableLayoutPanel1.Controls.RemoveAt(0);
     }
 
     /// <summary>
