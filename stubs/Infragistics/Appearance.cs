@@ -43,15 +43,10 @@ namespace Infragistics.Win
     }
 
     /// <summary>
-    /// Font settings of an appearance; resources may set them, nothing reads them.
+    /// Font settings of an appearance: the designers apply resources to it, which set none of them.
     /// </summary>
     public class FontData
     {
-        public string Name { get; set; }
-
-        public float SizeInPoints { get; set; }
-
-        public DefaultableBoolean Bold { get; set; }
     }
 
     public enum DefaultableBoolean

@@ -494,13 +494,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraGridBand(string key, int parentIndex)
         {
-            Key = key;
-            ParentIndex = parentIndex;
         }
-
-        public string Key { get; private set; }
-
-        public int ParentIndex { get; private set; }
 
         public ColumnsCollection Columns
         {
