@@ -94,8 +94,11 @@ namespace PlugInHost
             }
             PrepareModel(model, context, options);
 
+            BaseLocalizer localizer = stage.Localizer == null ? null
+                : (BaseLocalizer)Activator.CreateInstance(assembly.GetType(stage.Localizer, true), true);
             Application.EnableVisualStyles();
-            using (StageForm form = new StageForm(view, model, context, StageTitle(assembly, stage), StageImage(assembly, stage)))
+            using (StageForm form = new StageForm(view, model, context, localizer == null ? stage.Name : localizer.Label,
+                localizer == null ? null : localizer.Image))
             {
                 form.ShowDialog();
                 if (form.DialogResult != DialogResult.OK)
@@ -182,24 +185,6 @@ namespace PlugInHost
             {
                 writer.WriteLine(key + "=" + options[key]);
             }
-        }
-
-        private static BaseLocalizer CreateLocalizer(Assembly assembly, Stage stage)
-        {
-            return stage.Localizer == null ? null
-                : (BaseLocalizer)Activator.CreateInstance(assembly.GetType(stage.Localizer, true), true);
-        }
-
-        private static string StageTitle(Assembly assembly, Stage stage)
-        {
-            BaseLocalizer localizer = CreateLocalizer(assembly, stage);
-            return localizer == null ? stage.Name : localizer.Label;
-        }
-
-        private static Image StageImage(Assembly assembly, Stage stage)
-        {
-            BaseLocalizer localizer = CreateLocalizer(assembly, stage);
-            return localizer == null ? null : localizer.Image;
         }
     }
 
