@@ -227,7 +227,7 @@ namespace ElvizoESD.Tests
         /// <summary>
         /// Runs the action and closes the warning box it shows, returning the warning's text.
         /// </summary>
-        private static string CloseWarning(Action action)
+        internal static string CloseWarning(Action action)
         {
             string text = null;
             Timer timer = new Timer { Interval = 100 };

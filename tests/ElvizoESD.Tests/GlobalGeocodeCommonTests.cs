@@ -98,21 +98,7 @@ namespace ElvizoESD.Tests
             ToggleInclude(ordering, 0);
             Assert.Equal("USA,1", ordering.CountryInformationSettings);
 
-            string message = null;
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (sender, e) =>
-            {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
-                if (box != null)
-                {
-                    message = (string)box.GetType().GetField("msgbox_text", NonPublic).GetValue(box);
-                    box.Close();
-                }
-            };
-            timer.Start();
-            ToggleInclude(ordering, 1);
-            timer.Dispose();
-
+            string message = DatabaseResourcesTests.CloseWarning(() => ToggleInclude(ordering, 1));
             Assert.Equal("One dataset need to be selected", message);
             Assert.Equal(new[] { "USA Streets:False", "USA Address Points:True" }, Rows(ordering));
             Assert.Equal("USA,1", ordering.CountryInformationSettings);

@@ -1,13 +1,5 @@
-using System;
 using System.Collections.Specialized;
-using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
-using Elvizo.ESD.EnterpriseServer.PlugInSDK.Base;
-using Elvizo.ESD.EnterpriseServer.PlugInSDK.Host;
-using Elvizo.ESD.PlugIn.GGM.GlobalGeocode.Model;
-using Infragistics.Win.UltraWinExplorerBar;
-using PlugInHost;
 using Xunit;
 
 namespace ElvizoESD.Tests
@@ -25,7 +17,7 @@ namespace ElvizoESD.Tests
         public void ACountryGeocodingOptionIsStoredShownAgainAndLocksThePointPositioning()
         {
             NameValueCollection stored;
-            using (Stage stage = new Stage(Sample))
+            using (GlobalGeocodeStage stage = new GlobalGeocodeStage(Sample))
             {
                 stage.Pick("AUS");
                 Assert.True(stage.Find<Control>("tableLayoutPanelPositioning").Enabled);
@@ -39,7 +31,7 @@ namespace ElvizoESD.Tests
             Assert.Equal("7", stored["AUS.CENTERLINE_OFFSET"]);
             Assert.Equal("Feet", stored["AUS.CENTERLINE_OFFSET_UNITS"]);
 
-            using (Stage stage = new Stage(stored))
+            using (GlobalGeocodeStage stage = new GlobalGeocodeStage(stored))
             {
                 Assert.True(stage.Find<CheckBox>("userControlAUSGeocoding1", "checkBoxCenterlineProjection").Checked);
                 Assert.Equal("7", stage.Find<TextBox>("userControlAUSGeocoding1", "textBoxCenterlineOffset").Text);
@@ -53,7 +45,7 @@ namespace ElvizoESD.Tests
         public void PortugalCenterlineOptionsAreStoredAndShownAgain()
         {
             NameValueCollection stored;
-            using (Stage stage = new Stage(Sample))
+            using (GlobalGeocodeStage stage = new GlobalGeocodeStage(Sample))
             {
                 stage.Find<CheckBox>("userControlDUEGeocoding1", "checkBoxCenterlineProjection").Checked = true;
                 stage.Find<TextBox>("userControlDUEGeocoding1", "textBoxCenterlineOffset").Text = "3";
@@ -62,7 +54,7 @@ namespace ElvizoESD.Tests
             Assert.Equal("true", stored["PRT.USE_CENTERLINE_OFFSET"]);
             Assert.Equal("3", stored["PRT.CENTERLINE_OFFSET"]);
 
-            using (Stage stage = new Stage(stored))
+            using (GlobalGeocodeStage stage = new GlobalGeocodeStage(stored))
             {
                 Assert.True(stage.Find<CheckBox>("userControlDUEGeocoding1", "checkBoxCenterlineProjection").Checked);
                 Assert.Equal("3", stage.Find<TextBox>("userControlDUEGeocoding1", "textBoxCenterlineOffset").Text);
@@ -73,7 +65,7 @@ namespace ElvizoESD.Tests
         public void ACountryReturnValueIsStoredShownAgainAndReturnAllTicksAndLocksIt()
         {
             NameValueCollection stored;
-            using (Stage stage = new Stage(Sample))
+            using (GlobalGeocodeStage stage = new GlobalGeocodeStage(Sample))
             {
                 stage.Find<CheckBox>("checkBoxCensusTract").Checked = true;
                 stored = stage.Store();
@@ -81,7 +73,7 @@ namespace ElvizoESD.Tests
             Assert.Contains("CANCensus", stored["returnedCustomFieldKeys"].Split('|'));
             Assert.DoesNotContain("FORMATTED_STREET_RANGE", stored["returnedCustomFieldKeys"].Split('|'));
 
-            using (Stage stage = new Stage(stored))
+            using (GlobalGeocodeStage stage = new GlobalGeocodeStage(stored))
             {
                 Assert.True(stage.Find<CheckBox>("checkBoxCensusTract").Checked);
                 Assert.False(stage.Find<CheckBox>("checkBoxFormattedRange").Checked);
@@ -95,7 +87,7 @@ namespace ElvizoESD.Tests
         public void UsaFindAndReturnOptionsAreStoredAndShownAgain()
         {
             NameValueCollection stored;
-            using (Stage stage = new Stage(Sample))
+            using (GlobalGeocodeStage stage = new GlobalGeocodeStage(Sample))
             {
                 stage.Pick("USA");
                 Assert.False(stage.Find<TextBox>("textBoxSearchRadius").Enabled);
@@ -111,67 +103,13 @@ namespace ElvizoESD.Tests
             Assert.Equal("true", stored["USA.FIND_WIDE_SEARCH"]);
             Assert.Equal("true", stored["USA.FIND_MIXED_CASE"]);
 
-            using (Stage stage = new Stage(stored))
+            using (GlobalGeocodeStage stage = new GlobalGeocodeStage(stored))
             {
                 Assert.Equal("Expanded area", stage.Find<ComboBox>("comboBoxSearchArea").Text);
                 Assert.Equal("40", stage.Find<TextBox>("textBoxSearchRadius").Text);
                 Assert.True(stage.Find<CheckBox>("checkBoxWideSearch").Checked);
                 // USA.FIND_MIXED_CASE is written but not read by the model: the panel shows the stored option.
                 Assert.True(stage.Find<CheckBox>("checkBoxMixedCase").Checked);
-            }
-        }
-
-        private sealed class Stage : IDisposable
-        {
-            private readonly GlobalGeocodeModel model = new GlobalGeocodeModel();
-            private readonly Form form = new Form();
-            private readonly BaseView view;
-
-            public Stage(NameValueCollection options)
-            {
-                PlugInContext context = new PlugInContext();
-                view = (BaseView)Activator.CreateInstance(typeof(GlobalGeocodeModel).Assembly.GetType(
-                    "Elvizo.ESD.PlugIn.DORROLIX.GlobalGeocode.View.GlobalGeocodeView", true), true);
-                Program.PrepareModel(model, context, options);
-                view.Initialize(context, model);
-                view.LoadFromModel();
-                form.Controls.Add(view.Control);
-                form.Show();
-            }
-
-            /// <summary>
-            /// The control of that name, inside the panel of that name when one is given.
-            /// </summary>
-            public T Find<T>(params string[] names) where T : Control
-            {
-                Control found = view.Control;
-                foreach (string name in names)
-                {
-                    found = found.Controls.Find(name, true).Single();
-                }
-                return (T)found;
-            }
-
-            /// <summary>
-            /// Clicks the explorer bar item of a country as the user does.
-            /// </summary>
-            public void Pick(string key)
-            {
-                UltraExplorerBar bar = Find<UltraExplorerBar>("ultraExplorerBar1");
-                Delegate click = (Delegate)typeof(UltraExplorerBar).GetField("ItemClick", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(bar);
-                click.DynamicInvoke(bar, new ItemEventArgs(bar.Groups[1].Items[key]));
-            }
-
-            public NameValueCollection Store()
-            {
-                view.StoreToModel();
-                return model.Options;
-            }
-
-            public void Dispose()
-            {
-                view.Terminate();
-                form.Dispose();
             }
         }
     }

@@ -22,7 +22,7 @@ namespace ElvizoESD.Tests
         public void StoresAnOptionOfEachGroupAndShowsItAgain()
         {
             NameValueCollection stored;
-            using (Stage stage = new Stage(new NameValueCollection { { "DatabaseResource", "GGM_Sample" } }))
+            using (GlobalGeocodeStage stage = new GlobalGeocodeStage(new NameValueCollection { { "DatabaseResource", "GGM_Sample" } }))
             {
                 int changes = 0;
                 stage.View.ContentChanged += (sender, e) => changes++;
@@ -38,7 +38,7 @@ namespace ElvizoESD.Tests
             Assert.Equal("False", stored["RETURN_INPUT_HOUSE_ON_S4_MATCH"]);
             Assert.Equal("StandardOnly", stored["KEY_CUSTOM_DICTIONARY_USAGE"]);
 
-            using (Stage stage = new Stage(stored))
+            using (GlobalGeocodeStage stage = new GlobalGeocodeStage(stored))
             {
                 Assert.True(stage.Find<CheckBox>("checkBoxStreet").Checked);
                 Assert.True(stage.Find<CheckBox>("checkBoxFallbackToPostal").Checked);
@@ -53,7 +53,7 @@ namespace ElvizoESD.Tests
         {
             string[] locked = { "checkBoxPoint", "checkBoxQualityDescriptors", "checkBoxParsedAddress", "ReturnGeoHashCheckBox", "checkBoxLot" };
             NameValueCollection stored;
-            using (Stage stage = new Stage(new NameValueCollection { { "DatabaseResource", "GGM_Sample" } }))
+            using (GlobalGeocodeStage stage = new GlobalGeocodeStage(new NameValueCollection { { "DatabaseResource", "GGM_Sample" } }))
             {
                 stage.Find<CheckBox>("checkBoxReturnAllAvailableInformation").Checked = true;
                 Assert.All(locked, name => Assert.True(stage.Find<CheckBox>(name).Checked));
@@ -68,7 +68,7 @@ namespace ElvizoESD.Tests
             Assert.Contains("AUSLevelAndLot", stored["returnedCustomFieldKeys"].Split('|'));
             Assert.Contains("USA_POINT", stored["returnedCustomFieldKeys"].Split('|'));
 
-            using (Stage stage = new Stage(stored))
+            using (GlobalGeocodeStage stage = new GlobalGeocodeStage(stored))
             {
                 Assert.All(locked, name => Assert.True(stage.Find<CheckBox>(name).Checked));
                 stage.Find<CheckBox>("checkBoxReturnAllAvailableInformation").Checked = false;
@@ -80,7 +80,7 @@ namespace ElvizoESD.Tests
         [Fact]
         public void ACountryShowsItsOwnOptionsAndLocksThoseOfAllCountries()
         {
-            using (Stage stage = new Stage(new NameValueCollection { { "DatabaseResource", "GGM_Sample" } }))
+            using (GlobalGeocodeStage stage = new GlobalGeocodeStage(new NameValueCollection { { "DatabaseResource", "GGM_Sample" } }))
             {
                 stage.Pick("AUS");
                 Assert.False(stage.Find<CheckBox>("checkBoxStreet").Enabled);
@@ -100,55 +100,67 @@ namespace ElvizoESD.Tests
                 Assert.True(stage.Find<ComboBox>("comboBoxRestriction").Enabled);
             }
         }
+    }
 
-        private sealed class Stage : IDisposable
+    /// <summary>
+    /// The Global Geocode stage as the host drives it: its model on the given options, its view loaded
+    /// and shown in a form.
+    /// </summary>
+    internal sealed class GlobalGeocodeStage : IDisposable
+    {
+        private readonly GlobalGeocodeModel model = new GlobalGeocodeModel();
+        private readonly Form form = new Form();
+
+        public GlobalGeocodeStage(NameValueCollection options)
         {
-            private readonly GlobalGeocodeModel model = new GlobalGeocodeModel();
-            private readonly Form form = new Form();
+            PlugInContext context = new PlugInContext();
+            View = (BaseView)Activator.CreateInstance(typeof(GlobalGeocodeModel).Assembly.GetType(
+                "Elvizo.ESD.PlugIn.DORROLIX.GlobalGeocode.View.GlobalGeocodeView", true), true);
+            Program.PrepareModel(model, context, options);
+            View.Initialize(context, model);
+            View.LoadFromModel();
+            form.Controls.Add(View.Control);
+            form.Show();
+        }
 
-            public Stage(NameValueCollection options)
+        public BaseView View { get; private set; }
+
+        /// <summary>
+        /// The control of that name, inside the panel of that name when one is given.
+        /// </summary>
+        public T Find<T>(params string[] names) where T : Control
+        {
+            Control found = View.Control;
+            foreach (string name in names)
             {
-                PlugInContext context = new PlugInContext();
-                View = (BaseView)Activator.CreateInstance(typeof(GlobalGeocodeModel).Assembly.GetType(
-                    "Elvizo.ESD.PlugIn.DORROLIX.GlobalGeocode.View.GlobalGeocodeView", true), true);
-                Program.PrepareModel(model, context, options);
-                View.Initialize(context, model);
-                View.LoadFromModel();
-                form.Controls.Add(View.Control);
-                form.Show();
+                found = found.Controls.Find(name, true).Single();
             }
+            return (T)found;
+        }
 
-            public BaseView View { get; private set; }
+        /// <summary>
+        /// Clicks the explorer bar item of a country (or "Default") as the user does.
+        /// </summary>
+        public void Pick(string key)
+        {
+            UltraExplorerBar bar = Find<UltraExplorerBar>("ultraExplorerBar1");
+            UltraExplorerBarItem item = Enumerable.Range(0, bar.Groups.Count)
+                .SelectMany(g => Enumerable.Range(0, bar.Groups[g].Items.Count).Select(i => bar.Groups[g].Items[i]))
+                .Single(i => i.Key == key);
+            Delegate click = (Delegate)typeof(UltraExplorerBar).GetField("ItemClick", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(bar);
+            click.DynamicInvoke(bar, new ItemEventArgs(item));
+        }
 
-            public T Find<T>(string name) where T : Control
-            {
-                return (T)View.Control.Controls.Find(name, true).Single();
-            }
+        public NameValueCollection Store()
+        {
+            View.StoreToModel();
+            return model.Options;
+        }
 
-            /// <summary>
-            /// Clicks the explorer bar item of a country (or "Default") as the user does.
-            /// </summary>
-            public void Pick(string key)
-            {
-                UltraExplorerBar bar = Find<UltraExplorerBar>("ultraExplorerBar1");
-                UltraExplorerBarItem item = Enumerable.Range(0, bar.Groups.Count)
-                    .SelectMany(g => Enumerable.Range(0, bar.Groups[g].Items.Count).Select(i => bar.Groups[g].Items[i]))
-                    .Single(i => i.Key == key);
-                Delegate click = (Delegate)typeof(UltraExplorerBar).GetField("ItemClick", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(bar);
-                click.DynamicInvoke(bar, new ItemEventArgs(item));
-            }
-
-            public NameValueCollection Store()
-            {
-                View.StoreToModel();
-                return model.Options;
-            }
-
-            public void Dispose()
-            {
-                View.Terminate();
-                form.Dispose();
-            }
+        public void Dispose()
+        {
+            View.Terminate();
+            form.Dispose();
         }
     }
 }

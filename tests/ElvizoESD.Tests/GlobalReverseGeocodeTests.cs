@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.Specialized;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -95,8 +94,7 @@ namespace ElvizoESD.Tests
         {
             new DatabaseService("GlobalGeocode", "GlobalGeocode", new PlugInContext())
                 .SaveDBProperties(new Database { Name = "GRG_AusJpn", Path = "AUS;JPN", MaxActive = 1 });
-            IEnumerable<string> all = new PortInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PortFields.txt"))
-                .GetOutputFields(0).Cast<IField>().Select(f => f.Name).Where(n => n != "X" && n != "Y");
+            IEnumerable<string> all = new PlugInContext().GetInterface<IPortInfo>().GetOutputFields(0).Cast<IField>().Select(f => f.Name).Where(n => n != "X" && n != "Y");
 
             Assert.Equal(Sorted(all.Where(n => n.IndexOf('.') != 3 || n.StartsWith("AUS.") || n.StartsWith("JPN."))),
                 Output("GRG_AusJpn", "True", ""));
