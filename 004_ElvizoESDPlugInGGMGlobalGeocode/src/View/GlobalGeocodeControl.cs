@@ -59,9 +59,6 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.View
         public void Initialize(GlobalGeocodeModel geocodeModel)
         {
             _model = geocodeModel;
-            // Fills the country list from the model's resource before the picker is bound, so the
-            // list matches the resource shown.
-            populateCountries();
             databaseResourcePicker.setup(Context);
             databaseResourcePicker.DatabaseResource = _model.DatabaseResource;
             // A stage with no resource yet takes the one the picker shows, so the countries and the
@@ -69,8 +66,10 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.View
             if (string.IsNullOrEmpty(_model.DatabaseResource))
             {
                 _model.DatabaseResource = databaseResourcePicker.DatabaseResource;
-                populateCountries();
             }
+            // Fills the country list from the model's resource, so the list matches the resource
+            // shown.
+            populateCountries();
 
             // Handlers are attached before LoadChanges runs, so changes raised while loading may
             // also report the panel as changed.

@@ -107,8 +107,6 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.View
     {
       _model = model;
 
-      populateCountries();
-
       this.databaseResourcePicker.setup(Context);
       this.databaseResourcePicker.DatabaseResource = _model.DatabaseResource;      
       this.databaseResourcePicker.DatabaseResource = _model.DatabaseResource;        
@@ -117,8 +115,9 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.View
       if (string.IsNullOrEmpty(_model.DatabaseResource))
       {
         _model.DatabaseResource = this.databaseResourcePicker.DatabaseResource;
-        populateCountries();
       }
+
+      populateCountries();
       // This adds the handlers attached to ContentChanged at this moment. Handlers added to this
       // control's ContentChanged later are not reached through the child controls.
       this.databaseResourcePicker.ContentChanged += ContentChanged;
