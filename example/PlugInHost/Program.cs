@@ -211,9 +211,13 @@ namespace PlugInHost
             buttons.FlowDirection = FlowDirection.RightToLeft;
             buttons.Dock = DockStyle.Bottom;
             buttons.Height = 36;
+            // Mono validates a field on a click unless the button and its panel both skip validation,
+            // so Cancel closes even while a field fails its check.
+            buttons.CausesValidation = false;
             Button cancel = new Button();
             cancel.Text = "Cancel";
             cancel.DialogResult = DialogResult.Cancel;
+            cancel.CausesValidation = false;
             Button ok = new Button();
             ok.Text = "OK";
             ok.Click += OkClick;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Specialized;
 using System.Linq;
 using System.Windows.Forms;
+using Common.Applications.DatabaseResource.Interfaces;
 using Elvizo.ESD.Controls;
 using Elvizo.ESD.EnterpriseServer.PlugInSDK.Host;
 using Elvizo.ESD.EnterpriseServer.PlugInSDK.Interfaces;
@@ -63,6 +64,8 @@ namespace ElvizoESD.Tests
         public void EditsTheSearchOrder()
         {
             AnsweringDialog dialog = new AnsweringDialog("FRA");
+            new GeocodeIntlCommonDatabaseService("GlobalGeocode", "GlobalGeocode", new PlugInContext())
+                .SaveDBProperties(new IGEODatabase { Name = "IntlCommon_Other", Path = "AUS;CAN;FRA", Keys = "AUS;CAN;FRA", MaxActive = 1 });
             using (Stage stage = new Stage(Options(Defaults.Replace("DatabaseSearchOrder=", "DatabaseSearchOrder=AUS,CAN")), dialog))
             {
                 stage.Show("Data");
@@ -86,6 +89,15 @@ namespace ElvizoESD.Tests
                 stage.Find<CheckBox>("overrideCheckBox").Checked = false;
                 Assert.Equal(12, stage.Find<ListBox>("listBox1").Items.Count);
                 Assert.StartsWith("USA_Streets,USA_Points,AUS", stage.Store()["DatabaseSearchOrder"]);
+
+                // Another resource rebuilds the list; the first row is selected, so Down moves it.
+                stage.Find<ListBox>("listBox1").SelectedIndex = 5;
+                ComboBox resources = stage.Find<Control>("dataSourceControl").Controls.OfType<ComboBox>().Single();
+                resources.SelectedItem = resources.Items.Cast<IDatabase>().Single(db => db.Name == "IntlCommon_Other");
+                Assert.Equal("AUS,CAN,FRA", stage.Order());
+                Assert.False(stage.Find<Button>("upButton").Enabled);
+                stage.Click("downButton");
+                Assert.Equal("CAN,AUS,FRA", stage.Order());
             }
         }
 

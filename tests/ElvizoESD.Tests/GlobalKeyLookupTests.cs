@@ -40,7 +40,7 @@ namespace ElvizoESD.Tests
                 stage.Find<CheckBox>("returnAllCandidateInfoCheckBox").Checked = true;
                 stage.Find<ComboBox>("clientCoordsysNameComboBox").Text = "EPSG:3857";
                 stage.Find<TextBox>("clientLocaleTextBox").Text = "fr";
-                stage.Find<NumericUpDown>("maxReturnedCandidatesUpDown").Value = 25;
+                stage.Find<NumericUpDown>("maxReturnedCandidatesUpDown").Value = 5000;
                 stage.Find<ComboBox>("customDictionaryUsageComboBox").SelectedValue = "CustomOnly";
                 Assert.Equal(6, changes);
                 options = stage.Store();
@@ -49,7 +49,7 @@ namespace ElvizoESD.Tests
             Assert.Equal("true", options["returnAllCandidateInfo"]);
             Assert.Equal("EPSG:3857", options["clientCoordSysName"]);
             Assert.Equal("fr", options["clientLocale"]);
-            Assert.Equal("25", options["maxReturnedCandidates"]);
+            Assert.Equal("5000", options["maxReturnedCandidates"]);
             Assert.Equal("CustomOnly", options["KEY_CUSTOM_DICTIONARY_USAGE"]);
 
             using (Stage stage = new Stage(context, options))
@@ -58,7 +58,8 @@ namespace ElvizoESD.Tests
                 Assert.True(stage.Find<CheckBox>("returnAllCandidateInfoCheckBox").Checked);
                 Assert.Equal("EPSG:3857", stage.Find<ComboBox>("clientCoordsysNameComboBox").Text);
                 Assert.Equal("fr", stage.Find<TextBox>("clientLocaleTextBox").Text);
-                Assert.Equal(25, stage.Find<NumericUpDown>("maxReturnedCandidatesUpDown").Value);
+                Assert.Equal(5000, stage.Find<NumericUpDown>("maxReturnedCandidatesUpDown").Value);
+                Assert.Equal("5000", stage.Store()["maxReturnedCandidates"]);
                 Assert.Equal("CustomOnly", stage.Find<ComboBox>("customDictionaryUsageComboBox").SelectedValue);
             }
         }

@@ -396,6 +396,11 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon.View
             List<string> lstInvalidResource = this.RefreshList();
             this.SetSearchOrderStatus(lstInvalidResource);
 
+            if (this.listBox1.Items.Count > 0)
+            {
+                this.listBox1.SelectedIndex = 0;
+            }
+
             // Add and Remove button based on the selected resource list
             if (overrideCheckBox.Checked)
             {
@@ -647,6 +652,11 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon.View
                 this.model.ResetToDefaultSearchOrder();
                 List<string> lstInvalidResource = this.RefreshList();
                 this.SetSearchOrderStatus(lstInvalidResource);
+
+                if (this.listBox1.Items.Count > 0)
+                {
+                    this.listBox1.SelectedIndex = 0;
+                }
             }
         }
 

@@ -149,7 +149,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalKeyLookup.View
             maxReturnedCandidatesUpDown.Anchor = System.Windows.Forms.AnchorStyles.Left;
             maxReturnedCandidatesUpDown.Size = new System.Drawing.Size(200, 20);
             maxReturnedCandidatesUpDown.Maximum = new decimal(new int[] {
-            1000,
+            2147483647,
             0,
             0,
             0});
