@@ -842,6 +842,14 @@ public			IPlugInLog						logger			{ get; set; }
 		}
 		
 		/// <summary>
+		/// The text a check box's option is stored as: "true" or "false".
+		/// </summary>
+		internal static string ToOption(bool value)
+		{
+			return value ? "true" : "false";
+		}
+
+		/// <summary>
 		/// Removes the first occurrence of the key, then appends it again when value is true, so
 		/// turning a field on moves it to the end of the list. Starting from an empty list, adding
 		/// "X" gives "|X" because the empty string splits into one empty entry.

@@ -46,8 +46,8 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.AUS
 
         public void SaveChanges(ref GlobalGeocodeModel model)
         {
-            model.ausUseAddressPointInterpolation = ToOption(checkBoxAddressPointInterpolation.Checked);
-            model.ausUseCenterlineOffset = ToOption(CalculateCenterline);
+            model.ausUseAddressPointInterpolation = GlobalGeocodeModel.ToOption(checkBoxAddressPointInterpolation.Checked);
+            model.ausUseCenterlineOffset = GlobalGeocodeModel.ToOption(CalculateCenterline);
             model.ausCenterlineOffset = textBoxCenterlineOffset.Text;
             model.ausCenterlineOffsetUnits = comboBoxCenterlineOffsetUnits.Text;
         }
@@ -62,11 +62,6 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.AUS
             CalculateCenterline = Convert.ToBoolean(model.ausUseCenterlineOffset);
             textBoxCenterlineOffset.Text = model.ausCenterlineOffset;
             comboBoxCenterlineOffsetUnits.SelectedIndex = Math.Max(comboBoxCenterlineOffsetUnits.Items.IndexOf(model.ausCenterlineOffsetUnits ?? ""), 0);
-        }
-
-        private static string ToOption(bool value)
-        {
-            return value ? "true" : "false";
         }
 
         #endregion

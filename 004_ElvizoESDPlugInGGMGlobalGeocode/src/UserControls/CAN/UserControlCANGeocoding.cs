@@ -46,8 +46,8 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.CAN
 
         public void SaveChanges(ref GlobalGeocodeModel model)
         {
-            model.canUseAddressPointInterpolation = ToOption(checkBoxAddressPointInterpolation.Checked);
-            model.canUseCenterlineOffset = ToOption(CalculateCenterline);
+            model.canUseAddressPointInterpolation = GlobalGeocodeModel.ToOption(checkBoxAddressPointInterpolation.Checked);
+            model.canUseCenterlineOffset = GlobalGeocodeModel.ToOption(CalculateCenterline);
             model.canCenterlineOffset = textBoxCenterlineOffset.Text;
             model.canCenterlineOffsetUnits = comboBoxCenterlineOffsetUnits.Text;
         }
@@ -62,11 +62,6 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.CAN
             CalculateCenterline = Convert.ToBoolean(model.canUseCenterlineOffset);
             textBoxCenterlineOffset.Text = model.canCenterlineOffset;
             comboBoxCenterlineOffsetUnits.SelectedIndex = Math.Max(comboBoxCenterlineOffsetUnits.Items.IndexOf(model.canCenterlineOffsetUnits ?? ""), 0);
-        }
-
-        private static string ToOption(bool value)
-        {
-            return value ? "true" : "false";
         }
 
         #endregion

@@ -52,11 +52,11 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.GlobalDefault
 
         public void SaveChanges(ref GlobalGeocodeModel model)
         {
-            model.fallbackToGeographic = ToOption(FallbackToGeographicCentroid);
-            model.fallbackToPostal = ToOption(FallbackToPostalCentroid);
-            model.useAddressPointInterpolation = ToOption(UseAddressPointInterpolation);
-            model.preferPoBoxOverStreet = ToOption(checkBoxPreferPoBox.Checked);
-            model.fallBackToStreetCentroid = ToOption(checkBoxFallbackToStreetCentroid.Checked);
+            model.fallbackToGeographic = GlobalGeocodeModel.ToOption(FallbackToGeographicCentroid);
+            model.fallbackToPostal = GlobalGeocodeModel.ToOption(FallbackToPostalCentroid);
+            model.useAddressPointInterpolation = GlobalGeocodeModel.ToOption(UseAddressPointInterpolation);
+            model.preferPoBoxOverStreet = GlobalGeocodeModel.ToOption(checkBoxPreferPoBox.Checked);
+            model.fallBackToStreetCentroid = GlobalGeocodeModel.ToOption(checkBoxFallbackToStreetCentroid.Checked);
         }
 
         public void LoadChanges(ref GlobalGeocodeModel model)
@@ -66,11 +66,6 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.GlobalDefault
             UseAddressPointInterpolation = Convert.ToBoolean(model.useAddressPointInterpolation);
             checkBoxPreferPoBox.Checked = Convert.ToBoolean(model.preferPoBoxOverStreet);
             checkBoxFallbackToStreetCentroid.Checked = Convert.ToBoolean(model.fallBackToStreetCentroid);
-        }
-
-        private static string ToOption(bool value)
-        {
-            return value ? "true" : "false";
         }
 
         #endregion

@@ -78,17 +78,17 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.GlobalDefault
         public void SaveChanges(ref GlobalGeocodeModel model)
         {
             model.matchMode = comboBoxMatchMode.Text;
-            model.matchOnAddressNumber = ToOption(AddressNumber);
-            model.matchOnStreetName = ToOption(Street);
-            model.matchAllStreetFields = ToOption(checkBoxAllStreetFields.Checked);
-            model.matchOnPostCode1 = ToOption(PostCode);
-            model.matchOnAreaName1 = ToOption(StateProvince);
-            model.matchOnAreaName2 = ToOption(StateProvinceSubDivision);
-            model.matchOnAreaName3 = ToOption(CityTown);
-            model.matchOnAreaName4 = ToOption(CityTownSubDivision);
+            model.matchOnAddressNumber = GlobalGeocodeModel.ToOption(AddressNumber);
+            model.matchOnStreetName = GlobalGeocodeModel.ToOption(Street);
+            model.matchAllStreetFields = GlobalGeocodeModel.ToOption(checkBoxAllStreetFields.Checked);
+            model.matchOnPostCode1 = GlobalGeocodeModel.ToOption(PostCode);
+            model.matchOnAreaName1 = GlobalGeocodeModel.ToOption(StateProvince);
+            model.matchOnAreaName2 = GlobalGeocodeModel.ToOption(StateProvinceSubDivision);
+            model.matchOnAreaName3 = GlobalGeocodeModel.ToOption(CityTown);
+            model.matchOnAreaName4 = GlobalGeocodeModel.ToOption(CityTownSubDivision);
             model.matchModeUSA = comboBoxMatchModeUSA.Text;
-            model.ausKeyPostalCodeOverride = ToOption(checkBoxPostalCodeOverride.Checked);
-            model.canKeyMustHaveLDU = ToOption(checkBoxMustHaveLDU.Checked);
+            model.ausKeyPostalCodeOverride = GlobalGeocodeModel.ToOption(checkBoxPostalCodeOverride.Checked);
+            model.canKeyMustHaveLDU = GlobalGeocodeModel.ToOption(checkBoxMustHaveLDU.Checked);
         }
 
         /// <summary>
@@ -118,11 +118,6 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.GlobalDefault
         {
             int index = comboBox.Items.IndexOf(mode ?? "");
             comboBox.SelectedIndex = index < 0 ? comboBox.Items.IndexOf("Standard") : index;
-        }
-
-        private static string ToOption(bool value)
-        {
-            return value ? "true" : "false";
         }
 
         #endregion

@@ -46,7 +46,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.PRT
 
         public void SaveChanges(ref GlobalGeocodeModel model)
         {
-            model.prtUseCenterlineOffset = ToOption(CalculateCenterline);
+            model.prtUseCenterlineOffset = GlobalGeocodeModel.ToOption(CalculateCenterline);
             model.prtCenterlineOffset = textBoxCenterlineOffset.Text;
             model.prtCenterlineOffsetUnits = comboBoxCenterlineOffsetUnits.Text;
         }
@@ -56,11 +56,6 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.PRT
             CalculateCenterline = Convert.ToBoolean(model.prtUseCenterlineOffset);
             textBoxCenterlineOffset.Text = model.prtCenterlineOffset;
             comboBoxCenterlineOffsetUnits.SelectedIndex = Math.Max(comboBoxCenterlineOffsetUnits.Items.IndexOf(model.prtCenterlineOffsetUnits ?? ""), 0);
-        }
-
-        private static string ToOption(bool value)
-        {
-            return value ? "true" : "false";
         }
 
         #endregion

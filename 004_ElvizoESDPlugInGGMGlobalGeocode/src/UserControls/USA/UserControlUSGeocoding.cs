@@ -65,7 +65,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.USA
 
         public void SaveChanges(ref GlobalGeocodeModel model)
         {
-            model.usaFindCenterlnProjOfPoint = Centerline_Projection_Point ? "true" : "false";
+            model.usaFindCenterlnProjOfPoint = GlobalGeocodeModel.ToOption(Centerline_Projection_Point);
             model.usaCenterlineOffset = textBoxCenterlineOffset.Text;
             model.usaZipCentroidLevel = ZipCode_Centroid_Level;
         }

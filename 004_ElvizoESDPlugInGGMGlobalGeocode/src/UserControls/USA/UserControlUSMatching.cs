@@ -77,13 +77,13 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.USA
             model.usaFindSearchArea = searchAreas[comboBoxSearchArea.SelectedIndex];
             model.usaFindExpandedSearchRadius = textBoxSearchRadius.Text;
             model.usaFindExpandedSearchRadiusUnits = comboBoxSearchRadiusUnits.Text;
-            model.usaFindWideSearch = ToOption(checkBoxWideSearch.Checked);
-            model.usaFindFirstLetterExpanded = ToOption(checkBoxFirstLetterExpanded.Checked);
-            model.usaFindPreferZipOverCity = ToOption(checkBoxPreferZipOverCity.Checked);
+            model.usaFindWideSearch = GlobalGeocodeModel.ToOption(checkBoxWideSearch.Checked);
+            model.usaFindFirstLetterExpanded = GlobalGeocodeModel.ToOption(checkBoxFirstLetterExpanded.Checked);
+            model.usaFindPreferZipOverCity = GlobalGeocodeModel.ToOption(checkBoxPreferZipOverCity.Checked);
             model.usaFindAlternateLookup = alternateLookups[comboBoxAlternateLookup.SelectedIndex];
-            model.usaFindBuildingSearch = ToOption(checkBoxBuildingSearch.Checked);
-            model.usaFindAddressRange = ToOption(checkBoxAddressRange.Checked);
-            model.usaFindStreetCentroid = ToOption(checkBoxStreetCentroid.Checked);
+            model.usaFindBuildingSearch = GlobalGeocodeModel.ToOption(checkBoxBuildingSearch.Checked);
+            model.usaFindAddressRange = GlobalGeocodeModel.ToOption(checkBoxAddressRange.Checked);
+            model.usaFindStreetCentroid = GlobalGeocodeModel.ToOption(checkBoxStreetCentroid.Checked);
         }
 
         /// <summary>
@@ -93,11 +93,6 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.USA
         {
             int index = Array.IndexOf(values, value);
             return index < 0 ? defaultIndex : index;
-        }
-
-        private static string ToOption(bool value)
-        {
-            return value ? "true" : "false";
         }
 
         #endregion

@@ -46,8 +46,8 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.USA
 
         public void SaveChanges(ref GlobalGeocodeModel model)
         {
-            model.usaFindMixedCase = Mixed_Case ? "true" : "false";
-            model.usaFindCorrectLastLine = Output_Corrected ? "true" : "false";
+            model.usaFindMixedCase = GlobalGeocodeModel.ToOption(Mixed_Case);
+            model.usaFindCorrectLastLine = GlobalGeocodeModel.ToOption(Output_Corrected);
         }
 
         /// <summary>
