@@ -979,12 +979,11 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon
 
                   foreach (string path in paths)
                   {
-                     // Paths beyond the number of keys are dropped. Note that keysLength counts
-                     // characters of the Keys string, not entries. Fewer keys or types than paths
-                     // throws IndexOutOfRangeException.
-                     if (index < keysLength)
+                     // Paths beyond the number of keys are dropped; a path beyond the listed types
+                     // gets a null type.
+                     if (index < keys.Length)
                      {
-                        dictionaryPathList.Add(new dictionaryInfo_type { name = keys[index], path = path, type = types[index] });
+                        dictionaryPathList.Add(new dictionaryInfo_type { name = keys[index], path = path, type = index < types.Length ? types[index] : null });
                         index++;
                      }
                   }

@@ -66,7 +66,7 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommonDatabase
         {
             // Initialize runs before LoadData on every load, so the service and proxies are
             // rebuilt each time.
-            this.control.Initialize(this.Context);
+            this.control.Initialize(context);
 
             // A model of another type becomes null here. The list still loads, but permission
             // checks are then skipped.

@@ -139,6 +139,10 @@ namespace ElvizoESD.Tests
                 Assert.True(stage.Find<CheckBox>("postalCodeCheckBox").Enabled);
                 stage.Find<RadioButton>("streetAddressRadioButton").Checked = true;
                 Assert.True(stage.Find<CheckBox>("streetCheckBox").Enabled);
+
+                // Exact mode requires every criterion the level allows.
+                stage.Find<RadioButton>("exactMatchRadioButton").Checked = true;
+                Assert.Equal("Y", stage.Store()["MustMatchPostalCode"]);
             }
         }
 

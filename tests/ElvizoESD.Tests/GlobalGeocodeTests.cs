@@ -22,11 +22,14 @@ namespace ElvizoESD.Tests
         public void StoresAnOptionOfEachGroupAndShowsItAgain()
         {
             NameValueCollection stored;
-            using (GlobalGeocodeStage stage = new GlobalGeocodeStage(new NameValueCollection { { "DatabaseResource", "GGM_Sample" } }))
+            using (GlobalGeocodeStage stage = new GlobalGeocodeStage(new NameValueCollection { { "DatabaseResource", "GGM_Sample" }, { "returnAllCustomFields", "true" } }))
             {
                 int changes = 0;
                 stage.View.ContentChanged += (sender, e) => changes++;
                 stage.Find<CheckBox>("checkBoxStreet").Checked = true;
+                Assert.True(changes > 0);
+                changes = 0;
+                stage.Find<CheckBox>("checkBoxAbbrevatedTypes").Checked = true;
                 Assert.True(changes > 0);
                 stage.Find<CheckBox>("checkBoxFallbackToPostal").Checked = true;
                 stage.Find<CheckBox>("ReturnInputHouseOnS4MatchCheckBox").Checked = false;
@@ -37,6 +40,7 @@ namespace ElvizoESD.Tests
             Assert.Equal("true", stored["fallbackToPostal"]);
             Assert.Equal("False", stored["RETURN_INPUT_HOUSE_ON_S4_MATCH"]);
             Assert.Equal("StandardOnly", stored["KEY_CUSTOM_DICTIONARY_USAGE"]);
+            Assert.Equal("true", stored["returnAllCustomFields"]);
 
             using (GlobalGeocodeStage stage = new GlobalGeocodeStage(stored))
             {

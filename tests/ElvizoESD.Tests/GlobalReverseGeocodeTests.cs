@@ -39,7 +39,7 @@ namespace ElvizoESD.Tests
         [Fact]
         public void OptionsSetOnThePageAreStoredAndShownOnReopening()
         {
-            GlobalReverseGeocodeModel model = NewModel(new NameValueCollection { { "DatabaseResource", Sample } });
+            GlobalReverseGeocodeModel model = NewModel(new NameValueCollection { { "DatabaseResource", Sample }, { "returnAllCustomFields", "True" } });
             BaseView view = Open(model);
             Assert.Equal("150", Find<TextBox>(view.Control, "SearchDistanceTextBox").Text);
             Find<TextBox>(view.Control, "SearchDistanceTextBox").Text = "250";
@@ -50,6 +50,7 @@ namespace ElvizoESD.Tests
 
             Assert.Equal("250", model.Options["distance"]);
             Assert.Equal("True", model.Options["USA.FIND_NEAREST_INTERSECTION"]);
+            Assert.Equal("True", model.Options["returnAllCustomFields"]);
             Assert.Equal(new[] { "Intersection" }, model.Options["returnedCustomFieldKeys"].Split('|').Where(k => k != ""));
 
             view = Open(NewModel(model.Options));
@@ -87,6 +88,7 @@ namespace ElvizoESD.Tests
             Assert.Equal(Sorted(Defaults), Output(Sample, "False", ""));
             Assert.Equal(Sorted(Defaults.Concat(new[] { "AUS.LevelType", "AUS.LevelNumber", "AUS.LotNumber" })),
                 Output(Sample, "False", "AUSLevelAndLot"));
+            Assert.Single(Output(Sample, "False", "Quality Descriptiors", "True"), "USA.MatchCode");
         }
 
         [Fact]
@@ -100,11 +102,12 @@ namespace ElvizoESD.Tests
                 Output("GRG_AusJpn", "True", ""));
         }
 
-        private static string[] Output(string database, string returnAll, string keys)
+        private static string[] Output(string database, string returnAll, string keys, string matchDescriptor = "False")
         {
             GlobalReverseGeocodeModel model = NewModel(new NameValueCollection
             {
-                { "DatabaseResource", database }, { "returnAllCandidateInfo", returnAll }, { "returnedCustomFieldKeys", keys }
+                { "DatabaseResource", database }, { "returnAllCandidateInfo", returnAll }, { "returnedCustomFieldKeys", keys },
+                { "returnMatchDescriptor", matchDescriptor }
             });
             model.InitializeOptions();
             return Sorted(model.GetOutputMetadata(0).Cast<IField>().Select(f => f.Name));

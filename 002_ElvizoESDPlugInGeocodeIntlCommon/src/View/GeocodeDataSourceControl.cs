@@ -357,8 +357,7 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon.View
             this.dataSourceControl.ContentChanged += new EventHandler(DataSourceChanged);
             // The outer DataSourceStatusChanged subscribers are added to the inner control's
             // ContentChanged as they stand at this moment; subscribers added later are not
-            // included, and RemoveControlEvents never detaches this delegate, so repeated
-            // Initialize calls add it again each time.
+            // included.
             this.dataSourceControl.ContentChanged += this.DataSourceStatusChanged;
 
             this.dictionaryOptionComboBox.SelectedIndexChanged += new EventHandler(dictionaryOptionComboBox_SelectedIndexChanged);
@@ -373,6 +372,7 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon.View
             this.listBox1.SelectedIndexChanged -= new EventHandler(listBox1_SelectedIndexChanged);
             this.overrideCheckBox.CheckedChanged -= new EventHandler(overrideCheckBox_CheckedChanged);
             this.dataSourceControl.ContentChanged -= new EventHandler(DataSourceChanged);
+            this.dataSourceControl.ContentChanged -= this.DataSourceStatusChanged;
         }
 
         private void OnControlChanged()

@@ -598,6 +598,18 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon.View
             {
                 components.Dispose();
             }
+            // Only the shown page is a child of the panel, so the others are disposed here.
+            if (disposing && optionsPlugInDictionary != null)
+            {
+                foreach (IGeocodeIntlOptionsPluginControl optionsPlugin in optionsPlugInDictionary.Values)
+                {
+                    Control page = optionsPlugin as Control;
+                    if (page != null)
+                    {
+                        page.Dispose();
+                    }
+                }
+            }
             base.Dispose(disposing);
         }
 

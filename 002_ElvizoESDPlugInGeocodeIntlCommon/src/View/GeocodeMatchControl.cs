@@ -1746,7 +1746,7 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon.View
             {
                 this.EnableExactMatchCriteria(false);
 
-                this.SetExactMatchCriteria(false);
+                this.SetExactMatchCriteria(true);
             }
 
         }

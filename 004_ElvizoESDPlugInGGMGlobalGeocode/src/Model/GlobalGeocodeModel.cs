@@ -503,8 +503,8 @@ public			IPlugInLog						logger			{ get; set; }
 		public			string					keepMultipleCloseMatches	 { get; set; }
 
 		/// <summary>
-		/// Persisted under RETURN_ALL_CUSTOM_FIELDS; starts as "false", so SaveOptions writes
-		/// "false" under that key unless something sets it first.
+		/// Loaded from and persisted under RETURN_ALL_CUSTOM_FIELDS; "false" when that key is
+		/// missing.
 		/// </summary>
 		public string returnedCustomFieldKeysFlag
 		{
@@ -710,6 +710,7 @@ public			IPlugInLog						logger			{ get; set; }
 				appriximatePbKey					   = Options[GlobalGeocodeModel.FIND_APPROXIMATE_PBKEY] ?? "false";
 				desiredAltLanguage					   = Options[GlobalGeocodeModel.DESIRED_ALT_LANGUAGE] ?? "Default";
 				
+				matchMode							   = Options[GlobalGeocodeModel.MATCH_MODE];
 				matchOnAddressNumber				   = Options[GlobalGeocodeModel.MATCH_ON_ADDRESS_NUMBER] ?? "false";
 				matchOnStreetName					   = Options[GlobalGeocodeModel.MATCH_ON_STREET_NAME] ?? "false";
 				returnInputHouseOnS4Match			   = Options[GlobalGeocodeModel.RETURN_INPUT_HOUSE_ON_S4_MATCH] ?? "true";
@@ -725,9 +726,10 @@ public			IPlugInLog						logger			{ get; set; }
 				returnStreetAddressFields			   = Options[GlobalGeocodeModel.RETURN_STREET_ADDRESS_FIELDS] ?? "false";
 				location							   = Options[GlobalGeocodeModel.LOCATION] ?? "false";
 				
-				// Loaded from RETURN_CUSTOM_FIELDS_KEYS, the list key, not from
+				// Loaded from RETURN_CUSTOM_FIELDS_KEYS, the list key; the flag comes from
 				// RETURN_ALL_CUSTOM_FIELDS.
 				returnAllCustomFields				   = Options[GlobalGeocodeModel.RETURN_CUSTOM_FIELDS_KEYS] ?? "";
+				returnedCustomFieldKeysFlag			   = Options[GlobalGeocodeModel.RETURN_ALL_CUSTOM_FIELDS] ?? "false";
 				returnGeoHash						   = Options[GlobalGeocodeModel.RETURN_GEOHASH] ?? "false";
 				geoHashLevel						   = Options[GlobalGeocodeModel.GEOHASH_LEVEL] ?? "12";
 				returnAltLangFields					   = Options[GlobalGeocodeModel.RETURN_ALT_LANG_FIELDS] ?? "false";
@@ -772,9 +774,8 @@ public			IPlugInLog						logger			{ get; set; }
 				countryOverrides                       = Options[GlobalGeocodeModel.COUNTRY_OVERRIDES] ?? "";
 				xwgWorldPlacesOnly = Options[GlobalGeocodeModel.XWG_SEARCH_WORLD_PLACES] ?? "false";
 				maxReturnCandidates = Options[MAX_RETURN_CANDIDATES] ?? "1";
+				preferredDictionaryOrders			   = Options[GlobalGeocodeModel.PREFERRED_DICTIONARY_ORDER] ?? String.Empty;
 			}
-			// This read sits outside the null check on Options.
-			preferredDictionaryOrders			   = Options[GlobalGeocodeModel.PREFERRED_DICTIONARY_ORDER] ?? String.Empty;
 		}
 		
 		/// <summary>

@@ -63,9 +63,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocodeCommon.UserControls
             log.Info("setup for db started");
             var databaseService = new DatabaseService("GlobalGeocode", "GlobalGeocode", context);
             List<IDatabase> databases = databaseService.GetAllDBProperties();
-            // databases is dereferenced here before the null check below, so a null list throws at
-            // this line.
-            log.Info("setup db1:" + databases.Count);
+            log.Info("setup db1:" + (databases == null ? 0 : databases.Count));
             List<string> databaseResourceDbPropertiesEntityList = new List<string>();
             if (databases != null)
             { 

@@ -551,6 +551,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.Model
                 this.StreetOffsetUnit = Options[STREET_OFFSET_UNIT] ?? "Meters";
                 // EPSG:4326 is WGS 84 longitude/latitude.
                 this.ClientCoordSys = Options[CLIENT_COORDSYS] ?? "EPSG:4326";
+                this.ClientLocale = Options[CLIENT_LOCALE];
 
                 //USA
                 this.RetuenAllCandidateInfo = Options[RETURN_ALL_CANDIDATE_INFO] ?? "false";
@@ -562,6 +563,8 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.Model
                 this.PreferMatchToClosestPoint = Options[GS_FIND_CLOSEST_POINT] ?? "false";
                 this.NearestUnrangedSegment = Options[USA_FIND_NEAREST_UNRANGED] ?? "false";
                 this.KeepMultipleMatches = Options[KEEP_MULITPLE_MATCHES] ?? "false";
+                this.SortMatchesUsingLocale = Options[SORT_USING_LOCALE];
+                this.ReturnUnitInformation = Options[RETURN_UNIT_INFORMATION];
                 // The "" default keeps the later Split calls in isLoadReturnValue and
                 // saveReturnValues from receiving null.
                 this.ReturnedCustomFieldKeys = Options[RETURNED_CUSTOM_FIELD_KEYS] ?? "";

@@ -248,9 +248,9 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.Model
                 }
             }
 
-            // If "returnMatchDescriptor" is on and a saved key is "Quality Descriptiors",
-            // "USA.MatchCode" gets added twice and Add throws. "AUSLevelAndLot" is both a group
-            // key and a RETURN_FIELDS key; the group branch wins because it is checked first.
+            // A field already added above, such as "USA.MatchCode" of the match descriptor and of
+            // "Quality Descriptiors", is kept once. "AUSLevelAndLot" is both a group key and a
+            // RETURN_FIELDS key; the group branch wins because it is checked first.
             foreach (string savedKey in savedReturnFields)
             {
                 if (GROUPS.ContainsKey(savedKey))
@@ -258,12 +258,12 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.Model
                     IList<string> fields = GROUPS[savedKey];
                     foreach (String field in fields)
                     {
-                        CUSTOM_FIELDS.Add(field, true);
+                        CUSTOM_FIELDS[field] = true;
                     }
                 }
                 else if (RETURN_FIELDS.ContainsKey(savedKey))
                 {
-                    CUSTOM_FIELDS.Add(RETURN_FIELDS[savedKey], true);
+                    CUSTOM_FIELDS[RETURN_FIELDS[savedKey]] = true;
                 }
             }
         }

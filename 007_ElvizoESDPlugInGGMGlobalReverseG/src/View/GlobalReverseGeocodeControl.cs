@@ -181,6 +181,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.View
       // ParsedAddressCB, so the saved ParsedAddress value must be applied after it to stand.
       ReturnAllInformation = Convert.ToBoolean(model.RetuenAllCandidateInfo);
       ParsedAddress = Convert.ToBoolean(model.ReturnStreetAddressFields);
+      ReturnAllCustomFields = Convert.ToBoolean(model.ReturnAllCustomFields);
       RemoveAccentMarks = Convert.ToBoolean(model.removeAccentMarks);
 
       NearestAddress = Convert.ToBoolean(model.NearestAddress);

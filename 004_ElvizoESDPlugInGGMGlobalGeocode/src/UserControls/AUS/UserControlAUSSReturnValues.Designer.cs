@@ -60,6 +60,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.AUS
             resources.ApplyResources(this.checkBoxAbbrevatedTypes, "checkBoxAbbrevatedTypes");
             this.checkBoxAbbrevatedTypes.Name = "checkBoxAbbrevatedTypes";
             this.checkBoxAbbrevatedTypes.UseVisualStyleBackColor = true;
+            this.checkBoxAbbrevatedTypes.CheckedChanged += new System.EventHandler(this.checkBoxAbbrevatedTypes_CheckedChanged);
             // 
             // label14
             // 

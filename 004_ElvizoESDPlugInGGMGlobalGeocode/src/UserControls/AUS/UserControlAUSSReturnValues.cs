@@ -25,7 +25,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.AUS
 
         /// <summary>
         /// Each property reads and writes its check box directly; setting one raises ContentChanged
-        /// only if the value differs and that box has a handler.
+        /// only if the value differs.
         /// </summary>
         public bool UserAbbreviatedTypes
         {
@@ -122,7 +122,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.AUS
             }
 
             // Assigning through the properties fires CheckedChanged, so loading can raise
-            // ContentChanged up to four times.
+            // ContentChanged up to five times.
             LevelandLot= model.isLoadReturnValue("AUSLevelAndLot");
             StreetFrontage= model.isLoadReturnValue("KEY_STREET_FRONTAGE");
             OriginalPoint = model.isLoadReturnValue("AUSOriginalPoint");
@@ -154,9 +154,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.AUS
             // user cannot clear them one by one; passing false re-enables the panel and clears
             // every box.
             this.tableLayoutPanelCustomData.Enabled = !include;
-            // The abbreviated-types box has no CheckedChanged handler, so changing it here or by
-            // the user raises no ContentChanged; the other four boxes each raise it once when
-            // their value actually changes.
+            // Each box raises ContentChanged once when its value actually changes.
             this.checkBoxAbbrevatedTypes.Checked = include;
             this.checkBoxStreetFromtage.Checked = include;
             this.checkboxOriginalPoint.Checked = include;
@@ -168,6 +166,11 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.AUS
 
 
         private void checkBoxStreetFromtage_CheckedChanged(object sender, EventArgs e)
+        {
+            this.OnControlChanged();
+        }
+
+        private void checkBoxAbbrevatedTypes_CheckedChanged(object sender, EventArgs e)
         {
             this.OnControlChanged();
         }

@@ -92,12 +92,12 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.GlobalDefault
         }
 
         /// <summary>
-        /// The model writes matchMode and matchOnAllStreetFields but does not read them back, so
-        /// while those properties are unset their stored options are shown.
+        /// The model writes matchOnAllStreetFields but does not read it back, so while that
+        /// property is unset its stored option is shown.
         /// </summary>
         public void LoadChanges(ref GlobalGeocodeModel model)
         {
-            SelectMode(comboBoxMatchMode, model.matchMode ?? model.Options[GlobalGeocodeModel.MATCH_MODE]);
+            SelectMode(comboBoxMatchMode, model.matchMode);
             AddressNumber = Convert.ToBoolean(model.matchOnAddressNumber);
             Street = Convert.ToBoolean(model.matchOnStreetName);
             checkBoxAllStreetFields.Checked = Convert.ToBoolean(model.matchAllStreetFields ?? model.Options[GlobalGeocodeModel.MATCH_ON_ALL_STREET_FIELDS]);
