@@ -713,6 +713,7 @@ public			IPlugInLog						logger			{ get; set; }
 				matchMode							   = Options[GlobalGeocodeModel.MATCH_MODE];
 				matchOnAddressNumber				   = Options[GlobalGeocodeModel.MATCH_ON_ADDRESS_NUMBER] ?? "false";
 				matchOnStreetName					   = Options[GlobalGeocodeModel.MATCH_ON_STREET_NAME] ?? "false";
+				matchAllStreetFields				   = Options[GlobalGeocodeModel.MATCH_ON_ALL_STREET_FIELDS];
 				returnInputHouseOnS4Match			   = Options[GlobalGeocodeModel.RETURN_INPUT_HOUSE_ON_S4_MATCH] ?? "true";
 				matchOnPostCode1					   = Options[GlobalGeocodeModel.MATCH_ON_POST_CODE_1] ?? "false";
 				matchOnAreaName1					   = Options[GlobalGeocodeModel.MATCH_ON_AREA_NAME_1] ?? "false";
@@ -731,6 +732,7 @@ public			IPlugInLog						logger			{ get; set; }
 				returnAllCustomFields				   = Options[GlobalGeocodeModel.RETURN_CUSTOM_FIELDS_KEYS] ?? "";
 				returnedCustomFieldKeysFlag			   = Options[GlobalGeocodeModel.RETURN_ALL_CUSTOM_FIELDS] ?? "false";
 				returnGeoHash						   = Options[GlobalGeocodeModel.RETURN_GEOHASH] ?? "false";
+				dictionaryPreferences				   = Options[GlobalGeocodeModel.DICTIONARY_PREFERENCES];
 				geoHashLevel						   = Options[GlobalGeocodeModel.GEOHASH_LEVEL] ?? "12";
 				returnAltLangFields					   = Options[GlobalGeocodeModel.RETURN_ALT_LANG_FIELDS] ?? "false";
 				returnInputFirmAndSub_Buildings = Options[GlobalGeocodeModel.RETURN_INPUT_FIRM_AND_SUB_BUILDINGS] ?? "false";
@@ -739,11 +741,13 @@ public			IPlugInLog						logger			{ get; set; }
 				//Australia settings			
 				ausKeyPostalCodeOverride		= Options[GlobalGeocodeModel.AUS_KEY_POSTAL_CODE_OVERRIDE] ?? "false";
 				ausUseCenterlineOffset			   = Options[GlobalGeocodeModel.AUS_USE_CENTERLINE_OFFSET] ?? "false";
+				ausUseAddressPointInterpolation	   = Options[GlobalGeocodeModel.AUS_USE_ADDRESS_POINT_INTERPOLATION];
 				ausCenterlineOffset				   = Options[GlobalGeocodeModel.AUS_CENTERLINE_OFFSET] ?? "0";
 				ausCenterlineOffsetUnits		   = Options[GlobalGeocodeModel.AUS_CENTERLINE_OFFSET_UNITS] ?? "Meters";
 				//Canada settings
 				canKeyMustHaveLDU				   = Options[GlobalGeocodeModel.CAN_KEY_MUST_HAVE_LDU] ?? "false";
 				canUseCenterlineOffset			   = Options[GlobalGeocodeModel.CAN_USE_CENTERLINE_OFFSET] ?? "false";
+				canUseAddressPointInterpolation	   = Options[GlobalGeocodeModel.CAN_USE_ADDRESS_POINT_INTERPOLATION];
 				canCenterlineOffset				   = Options[GlobalGeocodeModel.CAN_CENTERLINE_OFFSET] ?? "0";
 				canCenterlineOffsetUnits		   = Options[GlobalGeocodeModel.CAN_CENTERLINE_OFFSET_UNITS] ?? "Meters";
 				//usa hidden gold settings
@@ -757,6 +761,8 @@ public			IPlugInLog						logger			{ get; set; }
 				usaFindBuildingSearch				   = Options[GlobalGeocodeModel.USA_GS_FIND_BUILDING_SEARCH] ?? "false";
 				usaFindAddressRange					   = Options[GlobalGeocodeModel.USA_GS_FIND_ADDRESS_RANGE] ?? "false";
 				usaFindStreetCentroid					   = Options[GlobalGeocodeModel.USA_GS_FIND_STREET_CENTROID] ?? "true";
+				usaFindMixedCase					   = Options[GlobalGeocodeModel.USA_GS_FIND_MIXED_CASE];
+				usaFindCorrectLastLine				   = Options[GlobalGeocodeModel.USA_GS_FIND_CORRECT_LASTLINE];
 				
 				//PRT hidden gold settings
 

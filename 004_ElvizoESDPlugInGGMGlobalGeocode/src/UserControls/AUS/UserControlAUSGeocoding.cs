@@ -52,13 +52,9 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.AUS
             model.ausCenterlineOffsetUnits = comboBoxCenterlineOffsetUnits.Text;
         }
 
-        /// <summary>
-        /// The model writes AUS.USE_ADDRESS_POINT_INTERPOLATION but does not read it back, so
-        /// while that property is unset its stored option is shown.
-        /// </summary>
         public void LoadChanges(ref GlobalGeocodeModel model)
         {
-            checkBoxAddressPointInterpolation.Checked = Convert.ToBoolean(model.ausUseAddressPointInterpolation ?? model.Options[GlobalGeocodeModel.AUS_USE_ADDRESS_POINT_INTERPOLATION]);
+            checkBoxAddressPointInterpolation.Checked = Convert.ToBoolean(model.ausUseAddressPointInterpolation);
             CalculateCenterline = Convert.ToBoolean(model.ausUseCenterlineOffset);
             textBoxCenterlineOffset.Text = model.ausCenterlineOffset;
             comboBoxCenterlineOffsetUnits.SelectedIndex = Math.Max(comboBoxCenterlineOffsetUnits.Items.IndexOf(model.ausCenterlineOffsetUnits ?? ""), 0);

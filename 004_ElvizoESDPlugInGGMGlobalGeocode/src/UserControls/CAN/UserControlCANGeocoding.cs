@@ -52,13 +52,9 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.CAN
             model.canCenterlineOffsetUnits = comboBoxCenterlineOffsetUnits.Text;
         }
 
-        /// <summary>
-        /// The model writes CAN.USE_ADDRESS_POINT_INTERPOLATION but does not read it back, so
-        /// while that property is unset its stored option is shown.
-        /// </summary>
         public void LoadChanges(ref GlobalGeocodeModel model)
         {
-            checkBoxAddressPointInterpolation.Checked = Convert.ToBoolean(model.canUseAddressPointInterpolation ?? model.Options[GlobalGeocodeModel.CAN_USE_ADDRESS_POINT_INTERPOLATION]);
+            checkBoxAddressPointInterpolation.Checked = Convert.ToBoolean(model.canUseAddressPointInterpolation);
             CalculateCenterline = Convert.ToBoolean(model.canUseCenterlineOffset);
             textBoxCenterlineOffset.Text = model.canCenterlineOffset;
             comboBoxCenterlineOffsetUnits.SelectedIndex = Math.Max(comboBoxCenterlineOffsetUnits.Items.IndexOf(model.canCenterlineOffsetUnits ?? ""), 0);

@@ -55,13 +55,9 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.GlobalDefault
                 : preferred[Math.Max(comboBoxPreference.SelectedIndex, 0)];
         }
 
-        /// <summary>
-        /// The model writes KEY_CUSTOM_DICTIONARY_USAGE but does not read it back, so while
-        /// dictionaryPreferences is unset the stored option is shown.
-        /// </summary>
         public void LoadChanges(ref GlobalGeocodeModel model)
         {
-            string usage = model.dictionaryPreferences ?? model.Options[GlobalGeocodeModel.DICTIONARY_PREFERENCES];
+            string usage = model.dictionaryPreferences;
             comboBoxRestriction.SelectedIndex = usage == "CustomOnly" ? 1 : usage == "StandardOnly" ? 2 : 0;
             comboBoxPreference.SelectedIndex = usage == "PreferCustom" ? 1 : usage == "PreferStandard" ? 2 : 0;
         }

@@ -91,16 +91,12 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.GlobalDefault
             model.canKeyMustHaveLDU = GlobalGeocodeModel.ToOption(checkBoxMustHaveLDU.Checked);
         }
 
-        /// <summary>
-        /// The model writes matchOnAllStreetFields but does not read it back, so while that
-        /// property is unset its stored option is shown.
-        /// </summary>
         public void LoadChanges(ref GlobalGeocodeModel model)
         {
             SelectMode(comboBoxMatchMode, model.matchMode);
             AddressNumber = Convert.ToBoolean(model.matchOnAddressNumber);
             Street = Convert.ToBoolean(model.matchOnStreetName);
-            checkBoxAllStreetFields.Checked = Convert.ToBoolean(model.matchAllStreetFields ?? model.Options[GlobalGeocodeModel.MATCH_ON_ALL_STREET_FIELDS]);
+            checkBoxAllStreetFields.Checked = Convert.ToBoolean(model.matchAllStreetFields);
             PostCode = Convert.ToBoolean(model.matchOnPostCode1);
             StateProvince = Convert.ToBoolean(model.matchOnAreaName1);
             StateProvinceSubDivision = Convert.ToBoolean(model.matchOnAreaName2);

@@ -50,14 +50,10 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.USA
             model.usaFindCorrectLastLine = GlobalGeocodeModel.ToOption(Output_Corrected);
         }
 
-        /// <summary>
-        /// The model writes both options but does not read them back, so while the properties
-        /// are unset their stored options are shown.
-        /// </summary>
         public void LoadChanges(GlobalGeocodeModel model)
         {
-            Mixed_Case = Convert.ToBoolean(model.usaFindMixedCase ?? model.Options[GlobalGeocodeModel.USA_GS_FIND_MIXED_CASE]);
-            Output_Corrected = Convert.ToBoolean(model.usaFindCorrectLastLine ?? model.Options[GlobalGeocodeModel.USA_GS_FIND_CORRECT_LASTLINE]);
+            Mixed_Case = Convert.ToBoolean(model.usaFindMixedCase);
+            Output_Corrected = Convert.ToBoolean(model.usaFindCorrectLastLine);
         }
 
         #endregion
