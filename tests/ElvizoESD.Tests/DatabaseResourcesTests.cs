@@ -16,7 +16,7 @@ using Xunit;
 namespace ElvizoESD.Tests
 {
     /// <summary>
-    /// The database resources page (001 on 003) as the host shows it, against the server stand-in.
+    /// The database resources page as the host shows it, against the server stand-in.
     /// </summary>
     [Collection("GeocodeServer")]
     public class DatabaseResourcesTests : IDisposable

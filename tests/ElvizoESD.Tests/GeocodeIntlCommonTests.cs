@@ -15,7 +15,7 @@ using Xunit;
 namespace ElvizoESD.Tests
 {
     /// <summary>
-    /// The Geocode International options stage (002) as the host drives it: model, view, page.
+    /// The Geocode International options stage as the host drives it: model, view, page.
     /// </summary>
     [Collection("GeocodeServer")]
     public class GeocodeIntlCommonTests

@@ -9,7 +9,7 @@ using Xunit;
 namespace ElvizoESD.Tests
 {
     /// <summary>
-    /// 008's proxies and the host's database service against the server stand-in with the sample data.
+    /// The web service proxies and the host's database service against the server stand-in with the sample data.
     /// </summary>
     [Collection("GeocodeServer")]
     public class GeocodeServerTests

@@ -15,7 +15,7 @@ using Xunit;
 namespace ElvizoESD.Tests
 {
     /// <summary>
-    /// The database resource picker and the dataset ordering tab (005) as the GGM stages set them up
+    /// The database resource picker and the dataset ordering tab as the GGM stages set them up
     /// (GlobalReverseGeocodeControl.Initialize, LoadChanges and SaveChange), against the server stand-in.
     /// USA of GGM_Sample has two datasets: 0 = "USA Streets", 1 = "USA Address Points".
     /// </summary>

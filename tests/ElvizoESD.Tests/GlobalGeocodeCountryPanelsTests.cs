@@ -5,7 +5,7 @@ using Xunit;
 namespace ElvizoESD.Tests
 {
     /// <summary>
-    /// The country panels of the Global Geocode stage (004), driven as the host drives the stage: an option
+    /// The country panels of the Global Geocode stage, driven as the host drives the stage: an option
     /// is stored through the view, then a new model and view are opened on the stored options.
     /// </summary>
     [Collection("GeocodeServer")]

@@ -13,7 +13,7 @@ using Xunit;
 namespace ElvizoESD.Tests
 {
     /// <summary>
-    /// The Global Geocode stage (004) as the host drives it: model, view and page.
+    /// The Global Geocode stage as the host drives it: model, view and page.
     /// </summary>
     [Collection("GeocodeServer")]
     public class GlobalGeocodeTests

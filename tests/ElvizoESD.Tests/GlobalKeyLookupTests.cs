@@ -13,7 +13,7 @@ using Xunit;
 namespace ElvizoESD.Tests
 {
     /// <summary>
-    /// The Global Key Lookup stage (006) as the host drives it: model, view and its options page.
+    /// The Global Key Lookup stage as the host drives it: model, view and its options page.
     /// </summary>
     [Collection("GeocodeServer")]
     public class GlobalKeyLookupTests

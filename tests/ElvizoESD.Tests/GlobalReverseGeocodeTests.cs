@@ -17,7 +17,7 @@ using Xunit;
 namespace ElvizoESD.Tests
 {
     /// <summary>
-    /// The Global Reverse Geocode stage (007) as the host drives it, against the server stand-in.
+    /// The Global Reverse Geocode stage as the host drives it, against the server stand-in.
     /// </summary>
     [Collection("GeocodeServer")]
     public class GlobalReverseGeocodeTests
