@@ -30,11 +30,11 @@ namespace Elvizo.ESD.PlugIn.WebServiceProxy
         {
         }
 
-        public List<country> GetCountries(bool hasOptions, bool forRevserseGeocoding, string databaseName)
+        public List<country> GetCountries(bool hasOptions, bool forReverseGeocoding, string databaseName)
         {
             var platformDbManagerService = CreatePlatformDbManagerService();
             var countries = new List<country>();
-            var countriesResult = platformDbManagerService.getCountries(hasOptions, forRevserseGeocoding,  databaseName);
+            var countriesResult = platformDbManagerService.getCountries(hasOptions, forReverseGeocoding,  databaseName);
             // A null array from the service becomes an empty list, so the result is never null.
             if (countriesResult != null)
             {
