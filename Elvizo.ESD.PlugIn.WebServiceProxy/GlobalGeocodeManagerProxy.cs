@@ -24,16 +24,14 @@ namespace Elvizo.ESD.PlugIn.WebServiceProxy
 
         public dictionaryInfo[] GetDictionaryInfo(string country, string databaseName)
         {
-            var geocodeManagerService = CreateGlobalGeocodeManagerService();
             // Returned as the service gives it. Unlike GetSortedDictionaryInfo, a null result is
             // not turned into an empty collection.
-            return geocodeManagerService.getDictionaryInfo(country, databaseName);
+            return CreateGlobalGeocodeManagerService().getDictionaryInfo(country, databaseName);
         }
 
         public dictionaryValidationResponse VerifyRootFolder(string path)
         {
-            var geocodeManagerService = CreateGlobalGeocodeManagerService();
-            return geocodeManagerService.verifyRootFolder(path);
+            return CreateGlobalGeocodeManagerService().verifyRootFolder(path);
         }
 
         public IEnumerable<dictionaryInfo> GetSortedDictionaryInfo( string countryCode, string sortingOrder, string databaseName)
@@ -52,8 +50,7 @@ namespace Elvizo.ESD.PlugIn.WebServiceProxy
 
         public Dictionary[] GetConfiguredDictionaries(ConfiguredDictionaryRequest request, string databaseName)
         {
-            var geocodeManagerService = CreateGlobalGeocodeManagerService();
-            return geocodeManagerService.getConfiguredDictionaries(request, databaseName);
+            return CreateGlobalGeocodeManagerService().getConfiguredDictionaries(request, databaseName);
         }
 
         private GlobalGeocodeManager CreateGlobalGeocodeManagerService()
