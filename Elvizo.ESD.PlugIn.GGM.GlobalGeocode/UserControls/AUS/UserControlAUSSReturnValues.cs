@@ -110,8 +110,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.AUS
         {
             // When returnAllCandidateInfo converts to true, every box is forced on and the stored
             // per-key values are never read, so a saved false for any key does not show here.
-            bool allReturnFields = Convert.ToBoolean(model.returnAllCandidateInfo);
-            if (allReturnFields)
+            if (Convert.ToBoolean(model.returnAllCandidateInfo))
             {
                 StreetFrontage = true;
                 OriginalPoint = true;

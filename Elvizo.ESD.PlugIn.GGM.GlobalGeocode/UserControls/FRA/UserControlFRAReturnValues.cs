@@ -62,10 +62,9 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.FRA
         {
             // Convert.ToBoolean on a string accepts only "True"/"False" (case-insensitive,
             // trimmed); any other text throws FormatException, and null yields false.
-            bool returnAll = Convert.ToBoolean(model.returnAllCandidateInfo);
             // When all candidate info is requested the option is forced on and the stored
             // per-value setting is not read.
-            if (returnAll == true)
+            if (Convert.ToBoolean(model.returnAllCandidateInfo))
             {
                 ReturnInputFirmAndSubBuilding = true;
                 return;

@@ -47,9 +47,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.JPA
         {
             // When all candidate info is requested, both boxes are forced on and the stored
             // per-field choices are ignored.
-            var returnAllCustomFields = Convert.ToBoolean(model.returnAllCandidateInfo);
-
-            if (returnAllCustomFields == true)
+            if (Convert.ToBoolean(model.returnAllCandidateInfo))
             {
                 JPNAddressData = true;
                 JusoCode = true;                

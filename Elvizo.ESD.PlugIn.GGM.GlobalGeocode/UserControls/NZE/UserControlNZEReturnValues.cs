@@ -100,9 +100,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.NZE
         {
             // When all candidate info is requested, every box is forced on and the stored
             // per-field choices are ignored.
-            var returnAllCustomFields = Convert.ToBoolean(model.returnAllCandidateInfo);
-
-            if (returnAllCustomFields == true)
+            if (Convert.ToBoolean(model.returnAllCandidateInfo))
             {
                 OriginalPoint = true;
                 UFI = true;
