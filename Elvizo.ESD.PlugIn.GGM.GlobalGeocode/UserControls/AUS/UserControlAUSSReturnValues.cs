@@ -27,7 +27,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.AUS
         /// Each property reads and writes its check box directly; setting one raises ContentChanged
         /// only if the value differs.
         /// </summary>
-        public bool UserAbbreviatedTypes
+        public bool UseAbbreviatedTypes
         {
             get
             {
@@ -63,7 +63,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.AUS
             }
         }
 
-        public bool LevelandLot
+        public bool LevelAndLot
         {
             get
             {
@@ -95,10 +95,10 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.AUS
         {
             // Each key string must match the one read in LoadChanges, or the saved choice will not
             // come back.
-            model.saveReturnValues("AUSLevelAndLot", LevelandLot);
+            model.saveReturnValues("AUSLevelAndLot", LevelAndLot);
             model.saveReturnValues("KEY_STREET_FRONTAGE", StreetFrontage);
             model.saveReturnValues("AUSOriginalPoint", OriginalPoint);
-            model.saveReturnValues("STREET_TYPE_ABB", UserAbbreviatedTypes);
+            model.saveReturnValues("STREET_TYPE_ABB", UseAbbreviatedTypes);
             model.saveReturnValues("AUSGNAFIdentifiers", GNAFIdentifier);
         }
 
@@ -114,18 +114,18 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.AUS
             {
                 StreetFrontage = true;
                 OriginalPoint = true;
-                LevelandLot= true;
+                LevelAndLot= true;
                 GNAFIdentifier = true;
-                UserAbbreviatedTypes = true;
+                UseAbbreviatedTypes = true;
                 return;
             }
 
             // Assigning through the properties fires CheckedChanged, so loading can raise
             // ContentChanged up to five times.
-            LevelandLot= model.isLoadReturnValue("AUSLevelAndLot");
+            LevelAndLot= model.isLoadReturnValue("AUSLevelAndLot");
             StreetFrontage= model.isLoadReturnValue("KEY_STREET_FRONTAGE");
             OriginalPoint = model.isLoadReturnValue("AUSOriginalPoint");
-            UserAbbreviatedTypes = model.isLoadReturnValue("STREET_TYPE_ABB");
+            UseAbbreviatedTypes = model.isLoadReturnValue("STREET_TYPE_ABB");
             GNAFIdentifier = model.isLoadReturnValue("AUSGNAFIdentifiers");
         }
 

@@ -1056,11 +1056,11 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.GlobalDefault
 			resources.ApplyResources(this.userControlAUSSReturnValues1, "userControlAUSSReturnValues1");
 			this.tableLayoutPanel4.SetColumnSpan(this.userControlAUSSReturnValues1, 3);
 			this.userControlAUSSReturnValues1.GNAFIdentifier = false;
-			this.userControlAUSSReturnValues1.LevelandLot = false;
+			this.userControlAUSSReturnValues1.LevelAndLot = false;
 			this.userControlAUSSReturnValues1.Name = "userControlAUSSReturnValues1";
 			this.userControlAUSSReturnValues1.OriginalPoint = false;
 			this.userControlAUSSReturnValues1.StreetFrontage = false;
-			this.userControlAUSSReturnValues1.UserAbbreviatedTypes = false;
+			this.userControlAUSSReturnValues1.UseAbbreviatedTypes = false;
 			this.userControlAUSSReturnValues1.ContentChanged += new System.EventHandler(userControlAUSSReturnValues1_ContentChanged);
 			resources.ApplyResources(this.labelPoint, "labelPoint");
 			this.labelPoint.Name = "labelPoint";
