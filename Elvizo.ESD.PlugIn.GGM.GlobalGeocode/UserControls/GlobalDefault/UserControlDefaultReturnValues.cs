@@ -1100,7 +1100,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.GlobalDefault
 			resources.ApplyResources(this.userControlJPAReturnValues1, "userControlJPAReturnValues1");
 			this.tableLayoutPanel4.SetColumnSpan(this.userControlJPAReturnValues1, 3);
 			this.userControlJPAReturnValues1.JPNAddressData = false;
-			this.userControlJPAReturnValues1.JusoCode = false;
+			this.userControlJPAReturnValues1.JushoCode = false;
 			this.userControlJPAReturnValues1.Name = "userControlJPAReturnValues1";
 			this.userControlJPAReturnValues1.ContentChanged += new System.EventHandler(userControlJPAReturnValues1_ContentChanged);
 			resources.ApplyResources(this.labelQualityDescriptors, "labelQualityDescriptors");

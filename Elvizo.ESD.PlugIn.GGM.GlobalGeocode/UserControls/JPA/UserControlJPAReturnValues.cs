@@ -20,11 +20,11 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.JPA
         #endregion
 
         #region Properties
-        public bool JusoCode
+        public bool JushoCode
         {
             get { return checkBoxJushoCode.Checked; }
             set { checkBoxJushoCode.Checked = value; }
-        } // JusoCode
+        } // JushoCode
 
         public bool JPNAddressData
         {
@@ -40,7 +40,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.JPA
         public void SaveChanges(ref GlobalGeocodeModel model)
         {
             model.saveReturnValues("JPNAddressData", JPNAddressData);            
-            model.saveReturnValues("JUSHO_CODE", JusoCode);            
+            model.saveReturnValues("JUSHO_CODE", JushoCode);            
         } // SaveChanges
 
         public void LoadChanges(GlobalGeocodeModel model)
@@ -50,12 +50,12 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.JPA
             if (Convert.ToBoolean(model.returnAllCandidateInfo))
             {
                 JPNAddressData = true;
-                JusoCode = true;                
+                JushoCode = true;                
             }
             else
             {
                 JPNAddressData = model.isLoadReturnValue("JPNAddressData");
-                JusoCode = model.isLoadReturnValue("JUSHO_CODE");             
+                JushoCode = model.isLoadReturnValue("JUSHO_CODE");             
             }                
             
         } // LoadChanges
