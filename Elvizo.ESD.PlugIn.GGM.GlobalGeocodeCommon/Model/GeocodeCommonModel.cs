@@ -85,10 +85,10 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocodeCommon.Model
         /// <summary>
         /// A new PlatformDBManager, and so a new service proxy, is created on every call.
         /// </summary>
-        public List<country> getCountries(bool hasOptions, bool forRevserseGeocoding, string databaseName)
+        public List<country> getCountries(bool hasOptions, bool forReverseGeocoding, string databaseName)
         {
             PlatformDBManager platformDBManager = new PlatformDBManager(Context);
-            return platformDBManager.getCountries(hasOptions, forRevserseGeocoding, databaseName);
+            return platformDBManager.getCountries(hasOptions, forReverseGeocoding, databaseName);
             
         }
         #endregion

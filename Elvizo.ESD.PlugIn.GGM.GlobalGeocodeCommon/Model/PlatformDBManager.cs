@@ -21,9 +21,9 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocodeCommon.Model
         /// <summary>
         /// The three arguments are passed to the service unchanged.
         /// </summary>
-        public List<country> getCountries(bool hasOptions, bool forRevserseGeocoding, string databaseResource )
+        public List<country> getCountries(bool hasOptions, bool forReverseGeocoding, string databaseResource )
         {
-            return _proxy.GetCountries(hasOptions, forRevserseGeocoding, databaseResource);
+            return _proxy.GetCountries(hasOptions, forReverseGeocoding, databaseResource);
         }
     }
 }

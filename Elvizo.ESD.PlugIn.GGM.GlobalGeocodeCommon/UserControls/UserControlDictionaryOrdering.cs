@@ -203,10 +203,10 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocodeCommon.UserControls
 			if ( !_countryInformationListDictionaryDefault.ContainsKey( e.Item.Key ) )
 			{
 				
-				var countryDictonaries = _globalGeocodeManagerProxy.GetDictionaryInfo( e.Item.Key, DatabaseResource );
+				var countryDictionaries = _globalGeocodeManagerProxy.GetDictionaryInfo( e.Item.Key, DatabaseResource );
 
 				_countryInformationListDictionaryDefault.Add( e.Item.Key,
-					countryDictonaries.OfType<dictionaryInfo>().ToList() );
+					countryDictionaries.OfType<dictionaryInfo>().ToList() );
 				
 			}
 		}
