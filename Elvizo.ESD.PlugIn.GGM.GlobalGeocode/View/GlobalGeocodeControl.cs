@@ -84,7 +84,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.View
             databaseResourcePicker.ContentChanged += new System.EventHandler(this.OnControlChanged);
             // A new resource selection rebuilds both country lists. It does not reload the option
             // controls.
-            databaseResourcePicker.registerDropDownEvenHandler(new EventHandler(databaseResourcePicker_SelectedIndexChanged));
+            databaseResourcePicker.registerDropDownEventHandler(new EventHandler(databaseResourcePicker_SelectedIndexChanged));
             userControlDefaultGeocoding1.LoadChanges(ref geocodeModel);
             userControlDefaultMatching1.LoadChanges(ref geocodeModel);
             userControlDefaultReturnValues1.LoadChanges(ref geocodeModel);
@@ -95,7 +95,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.View
             // The ordering control gets the model's collection object itself, not a copy, so its
             // edits touch the model before SaveChange runs.
             userControlDictionaryOrdering1.CountryInformationSettings = geocodeModel.preferredDictionaryOrders;
-			userControlDictionaryOrdering1.LoadContriesList(geocodeModel.DatabaseResource);
+			userControlDictionaryOrdering1.LoadCountriesList(geocodeModel.DatabaseResource);
 
             userControlUSMatching1.ContentChanged += new System.EventHandler(this.OnControlChanged);
             userControlUSReturnValuesTop1.ContentChanged += new System.EventHandler(this.OnControlChanged);
@@ -113,7 +113,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.View
             // InvalidCastException.
             _model.DatabaseResource = (string)databaseResourcePicker.DatabaseResource;
             populateCountries();
-            userControlDictionaryOrdering1.LoadContriesList(_model.DatabaseResource);
+            userControlDictionaryOrdering1.LoadCountriesList(_model.DatabaseResource);
         }
 		
         /// <summary>

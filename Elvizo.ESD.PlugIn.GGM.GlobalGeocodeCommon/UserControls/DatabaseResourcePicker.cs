@@ -98,7 +98,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocodeCommon.UserControls
         /// <summary>
         /// Lets callers react directly to selection changes, in addition to ContentChanged.
         /// </summary>
-        public void registerDropDownEvenHandler(EventHandler handler)
+        public void registerDropDownEventHandler(EventHandler handler)
         {
             dropDownDatabaseResource.SelectedIndexChanged += handler;
         }

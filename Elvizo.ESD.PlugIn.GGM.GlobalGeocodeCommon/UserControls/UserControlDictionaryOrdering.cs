@@ -89,7 +89,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocodeCommon.UserControls
 			}
 		}
 
-		public void LoadContriesList( string databaseName )
+		public void LoadCountriesList( string databaseName )
 		{
 			PopulateCountries( databaseName );
 			LoadSavedCountrySettings();

@@ -121,7 +121,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.View
       // This adds the handlers attached to ContentChanged at this moment. Handlers added to this
       // control's ContentChanged later are not reached through the child controls.
       this.databaseResourcePicker.ContentChanged += ContentChanged;
-      this.databaseResourcePicker.registerDropDownEvenHandler(new EventHandler(databaseResourcePicker_SelectedIndexChanged));
+      this.databaseResourcePicker.registerDropDownEventHandler(new EventHandler(databaseResourcePicker_SelectedIndexChanged));
 
 
       initializeDropDownBox();
@@ -154,7 +154,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.View
     {
       _model.DatabaseResource = this.databaseResourcePicker.DatabaseResource;
       populateCountries();
-      userControlDictionaryOrdering1.LoadContriesList(_model.DatabaseResource);
+      userControlDictionaryOrdering1.LoadCountriesList(_model.DatabaseResource);
       this.LoadChanges(ref _model);
     }
 
@@ -167,7 +167,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.View
       userControlDictionaryOrdering1.CountryInformationSettings = _model.Options.Get(GlobalReverseGeocodeModel.PREFERRED_DICTIONARY_ORDER);
 
       this.DatabaseResource = model.DatabaseResource;
-      this.userControlDictionaryOrdering1.LoadContriesList(DatabaseResource);
+      this.userControlDictionaryOrdering1.LoadCountriesList(DatabaseResource);
       SearchDistance = model.Distance;
       SearchDistanceUnit = model.DistanceUnit;
       CornerOffset = model.CornerOffset;

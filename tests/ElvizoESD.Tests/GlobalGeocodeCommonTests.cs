@@ -114,7 +114,7 @@ namespace ElvizoESD.Tests
             ordering.Context = context;
             ordering.ContentChanged += (sender, e) => changes++;
             ordering.CountryInformationSettings = stored;
-            ordering.LoadContriesList("GGM_Sample");
+            ordering.LoadCountriesList("GGM_Sample");
             form.Show();
             return ordering;
         }
