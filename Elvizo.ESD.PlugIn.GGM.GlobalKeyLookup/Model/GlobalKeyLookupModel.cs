@@ -23,7 +23,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalKeyLookup.Model
         // Stage Options
         #region StageOptions
         public string DatabaseResource { get; set; }
-        public string RetuenAllCandidateInfo { get; set; }
+        public string ReturnAllCandidateInfo { get; set; }
         public string ClientCoordsysName { get; set; }
         public string ClientLocale { get; set; }
         public string MaxReturnedCandidates { get; set; }
@@ -115,7 +115,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalKeyLookup.Model
                 // The NameValueCollection indexer returns null for a missing key, so each setting
                 // falls back to its default. An empty stored string is kept as it is and does not
                 // take the default.
-                RetuenAllCandidateInfo = Options[RETURN_ALL_CANDIDATE_INFO] ?? "false";
+                ReturnAllCandidateInfo = Options[RETURN_ALL_CANDIDATE_INFO] ?? "false";
                 ClientCoordsysName = Options[CLIENT_COORDSYS_NAME] ?? "EPSG:4326";
                 ClientLocale = Options[CLIENT_LOCALE] ?? "en";
                 MaxReturnedCandidates = Options[MAX_RETURNED_CANDIDATES] ?? "10";
@@ -133,7 +133,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalKeyLookup.Model
             if (Options != null)
             {
                 SaveOptionWhenNotEmpty(DATABASE_RESOURCE, DatabaseResource);
-                SaveOptionWhenNotEmpty(RETURN_ALL_CANDIDATE_INFO, RetuenAllCandidateInfo);
+                SaveOptionWhenNotEmpty(RETURN_ALL_CANDIDATE_INFO, ReturnAllCandidateInfo);
                 SaveOptionWhenNotEmpty(CLIENT_COORDSYS_NAME, ClientCoordsysName);
                 SaveOptionWhenNotEmpty(CLIENT_LOCALE, ClientLocale);
                 SaveOptionWhenNotEmpty(MAX_RETURNED_CANDIDATES, MaxReturnedCandidates);

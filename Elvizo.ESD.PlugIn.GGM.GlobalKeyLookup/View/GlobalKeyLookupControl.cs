@@ -42,7 +42,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalKeyLookup.View
         {
             databaseResourcePicker.setup(Context);
             databaseResourcePicker.DatabaseResource = model.DatabaseResource;
-            returnAllCandidateInfoCheckBox.Checked = Convert.ToBoolean(model.RetuenAllCandidateInfo);
+            returnAllCandidateInfoCheckBox.Checked = Convert.ToBoolean(model.ReturnAllCandidateInfo);
             clientCoordsysNameComboBox.Text = model.ClientCoordsysName;
             clientLocaleTextBox.Text = model.ClientLocale;
             maxReturnedCandidatesUpDown.Value = Convert.ToDecimal(model.MaxReturnedCandidates);
@@ -55,7 +55,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalKeyLookup.View
         public void SaveChange(ref GlobalKeyLookupModel model)
         {
             model.DatabaseResource = databaseResourcePicker.DatabaseResource;
-            model.RetuenAllCandidateInfo = returnAllCandidateInfoCheckBox.Checked ? "true" : "false";
+            model.ReturnAllCandidateInfo = returnAllCandidateInfoCheckBox.Checked ? "true" : "false";
             model.ClientCoordsysName = clientCoordsysNameComboBox.Text;
             model.ClientLocale = clientLocaleTextBox.Text;
             model.MaxReturnedCandidates = Convert.ToString(maxReturnedCandidatesUpDown.Value);
