@@ -87,8 +87,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocodeCommon.Model
         /// </summary>
         public List<country> getCountries(bool hasOptions, bool forReverseGeocoding, string databaseName)
         {
-            PlatformDBManager platformDBManager = new PlatformDBManager(Context);
-            return platformDBManager.getCountries(hasOptions, forReverseGeocoding, databaseName);
+            return new PlatformDBManager(Context).getCountries(hasOptions, forReverseGeocoding, databaseName);
             
         }
         #endregion

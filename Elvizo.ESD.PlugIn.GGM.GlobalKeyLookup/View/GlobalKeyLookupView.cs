@@ -103,9 +103,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalKeyLookup.View
         {
             // Validation always succeeds with no message; the control's values are never checked
             // here.
-            IValidationResult result = new ValidationResult(null, true);
-
-            return result;
+            return new ValidationResult(null, true);
 
         }
 
