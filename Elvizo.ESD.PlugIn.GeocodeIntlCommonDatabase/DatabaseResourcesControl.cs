@@ -258,8 +258,7 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommonDatabase
                             // gives 290.
                             column.Width = this.bindableListView1.Columns.Count == 5 ? 100 : 290;
                         }
-                        else if (column.Name.Equals(this.localResourceManager.GetString("DatabasePath")) ||
-                             column.Name.Equals(this.localResourceManager.GetString("DatabasePath")))
+                        else if (column.Name.Equals(this.localResourceManager.GetString("DatabasePath")))
                         {
                             column.Width = 150;
                         }
