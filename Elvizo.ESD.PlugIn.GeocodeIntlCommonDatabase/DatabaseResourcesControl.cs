@@ -102,7 +102,7 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommonDatabase
             // Resource name must match the generated resource class. GetString returns null for a
             // missing key, which breaks the Equals-free comparisons in SetListViewColumnWidth only
             // by never matching.
-            this.localResourceManager = new ResourceManager("Elvizo.ESD.PlugIn.GeocodeIntlCommonDatabase.GeocodeIntlCommonDatabaseResource", Assembly.GetExecutingAssembly());
+            this.localResourceManager = new ResourceManager(ResourceManagerName.BASE_NAME, Assembly.GetExecutingAssembly());
 
             // General list view can perform a simple sort on any column
             this.columnSorter = new ListViewColumnSorter();
@@ -165,7 +165,7 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommonDatabase
             {
                 // Any load failure, including a service not yet set, is shown through dialog. That
                 // requires Initialize to have run first.
-                this.dialog.ShowError(this.localResourceManager.GetString("LoadError"), ex);
+                this.dialog.ShowError(this.localResourceManager.GetString(ResourceManagerString.LOAD_ERROR), ex);
             }
 
         }
@@ -252,13 +252,13 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommonDatabase
                 {
                     foreach (BindableColumnHeader column in this.bindableListView1.Columns)
                     {
-                        if (column.Name.Equals(this.localResourceManager.GetString("DatabaseName")))
+                        if (column.Name.Equals(this.localResourceManager.GetString(ResourceManagerString.DATABASE_NAME)))
                         {
                             // Five columns gives the name column 100; any other count above one
                             // gives 290.
                             column.Width = this.bindableListView1.Columns.Count == 5 ? 100 : 290;
                         }
-                        else if (column.Name.Equals(this.localResourceManager.GetString("DatabasePath")))
+                        else if (column.Name.Equals(this.localResourceManager.GetString(ResourceManagerString.DATABASE_PATH)))
                         {
                             column.Width = 150;
                         }
@@ -502,8 +502,8 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommonDatabase
                     if (db != null)
                     {
                         MessageResult result = this.dialog.ShowMessageBox(
-                            string.Format(this.localResourceManager.GetString("RemoveWarning"), db.Name),
-                            this.localResourceManager.GetString("RemoveDatabaseTitle"),
+                            string.Format(this.localResourceManager.GetString(ResourceManagerString.REMOVE_WARNING), db.Name),
+                            this.localResourceManager.GetString(ResourceManagerString.REMOVE_DATABASE_TITLE),
                             MessageButtons.YesNo);
                         if (result == MessageResult.Yes)
                         {
@@ -544,7 +544,7 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommonDatabase
                     Cursor.Current = Cursors.Arrow;
 
                     log.Error(ex.Message, ex);
-                    this.dialog.ShowError(this.localResourceManager.GetString("RemoveError"), ex);
+                    this.dialog.ShowError(this.localResourceManager.GetString(ResourceManagerString.REMOVE_ERROR), ex);
                 }
             }
             finally
