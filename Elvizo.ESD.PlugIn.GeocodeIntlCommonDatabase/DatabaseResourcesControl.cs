@@ -100,7 +100,7 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommonDatabase
             this.InitializeComponent();
             
             // Resource name must match the generated resource class. GetString returns null for a
-            // missing key, which breaks the Equals-free comparisons in SetListViewColumnWidth only
+            // missing key, which breaks the comparisons in SetListViewColumnWidth only
             // by never matching.
             this.localResourceManager = new ResourceManager(ResourceManagerName.BASE_NAME, Assembly.GetExecutingAssembly());
 
@@ -140,7 +140,7 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommonDatabase
         }
 
         /// <summary>
-        /// Load data from db and save it in _dataSource.
+        /// Load data from db and save it in databases.
         /// Set ListView with the loaded data, sort the ListView and
         /// set button state (enabled/disabled) on the ListView status.
         /// </summary>
