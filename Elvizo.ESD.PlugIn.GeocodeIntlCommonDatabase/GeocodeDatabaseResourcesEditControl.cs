@@ -156,7 +156,7 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommonDatabase
             this.allowNameChange = true;
             if (this.database != null)
             {
-                this.DatabaseName = ((IGEODatabase)this.database).Name;
+                this.DatabaseName = this.database.Name;
                 this.originalDBname = database.Name;
                 // NumericUpDown throws ArgumentOutOfRangeException for a MaxActive outside 1 to
                 // 128.
@@ -422,7 +422,6 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommonDatabase
             LegalValue legalValue;
             foreach (object item in listBox1.Items)
             {
-                legalValue = new LegalValue();
                 legalValue = item as LegalValue;
                 if (!legalValue.Label.Equals(removeItem.Label))
                 {
@@ -440,8 +439,6 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommonDatabase
         /// </summary>
         private void ModifyDatabaseResource(string oldName, string name, string path)
         {
-            List<string> keys = StringToStringList(this.database.Keys, ';');
-            List<string> values = StringToStringList(this.database.Path, ';');
             var keysArray = this.database.Keys.Split(';');
             List<LegalValue> legalValues = GeocodeDatabaseResourcesEditControl.StringsToLegalValueList(keysArray,
                 this.database.Path.Split(';'));
