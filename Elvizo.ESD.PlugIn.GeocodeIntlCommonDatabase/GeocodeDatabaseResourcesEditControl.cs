@@ -315,8 +315,7 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommonDatabase
         {
             if (this.database != null)
             {
-                string[] keys = this.database.Keys.Split(';');
-                List<LegalValue> legalValues = GeocodeDatabaseResourcesEditControl.StringsToLegalValueList(keys,
+                List<LegalValue> legalValues = GeocodeDatabaseResourcesEditControl.StringsToLegalValueList(this.database.Keys.Split(';'),
                     this.database.Path.Split(';'));
 
                 listBox1.BeginUpdate();
@@ -439,8 +438,7 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommonDatabase
         /// </summary>
         private void ModifyDatabaseResource(string oldName, string name, string path)
         {
-            var keysArray = this.database.Keys.Split(';');
-            List<LegalValue> legalValues = GeocodeDatabaseResourcesEditControl.StringsToLegalValueList(keysArray,
+            List<LegalValue> legalValues = GeocodeDatabaseResourcesEditControl.StringsToLegalValueList(this.database.Keys.Split(';'),
                 this.database.Path.Split(';'));
 
 
