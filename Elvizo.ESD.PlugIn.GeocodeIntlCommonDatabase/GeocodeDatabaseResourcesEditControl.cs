@@ -206,8 +206,8 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommonDatabase
                     // Must run first: it copies the name box into database.Name, which
                     // SaveCountries then uses together with the joined folder string.
                     RefreshDatabase(categoryValues);
-                    String[] pathAndFolder = legalValueListToDbPath(categoryValues);
-                    _managerServiceProxy.SaveCountries(this.database.Name, pathAndFolder[1]);
+                    String[] keysAndPaths = legalValueListToDbPath(categoryValues);
+                    _managerServiceProxy.SaveCountries(this.database.Name, keysAndPaths[1]);
                 }
             }
             return this.database;
@@ -224,12 +224,12 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommonDatabase
         public static List<LegalValue> StringsToLegalValueList(string[] labels, string[] values)
         {
             List<LegalValue> legalValues = new List<LegalValue>();
-            int labelsValuesLenght = labels.Length;
+            int labelsLength = labels.Length;
             int index = 0;
             LegalValue legalValue;
             foreach (string val in values)
             {
-                if ((index < labelsValuesLenght) && ((val.Length > 1) && (labels[index].Length > 1)))
+                if ((index < labelsLength) && ((val.Length > 1) && (labels[index].Length > 1)))
                 {
                     legalValue = new LegalValue();
                     {
@@ -270,10 +270,10 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommonDatabase
         /// </summary>
         private void RefreshDatabase(List<LegalValue> items)
         {
-            String[] pathAndFolder = legalValueListToDbPath(items);
+            String[] keysAndPaths = legalValueListToDbPath(items);
             this.database.Name = DatabaseName;
-            this.database.Keys = pathAndFolder[0];
-            this.database.Path = pathAndFolder[1];
+            this.database.Keys = keysAndPaths[0];
+            this.database.Path = keysAndPaths[1];
         }
 
         /// <summary>
@@ -349,15 +349,15 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommonDatabase
             if (this.commonEditorDialog != null)
             {
                 string newName = DatabaseName;
-                bool descriptionExist = ((this.listBox1.Items.Count > 0) && !string.IsNullOrEmpty(newName));
+                bool isValid = ((this.listBox1.Items.Count > 0) && !string.IsNullOrEmpty(newName));
 
                 if (!this.originalDBname.Equals(newName)
                     && IsDatabasesExist(newName))
                 {
-                    descriptionExist = false;
+                    isValid = false;
                 }
 
-                this.commonEditorDialog.EnableButton(EditorButtons.OK, descriptionExist);
+                this.commonEditorDialog.EnableButton(EditorButtons.OK, isValid);
             }
         }
 
