@@ -53,7 +53,7 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommonDatabase
 
             // Formatting one literal yields the single header "Name". That means exactly one
             // column, which SetListViewColumnWidth stretches to the list width.
-            var header = SetHeaderColums(string.Format("{0}", "Name"));
+            var header = SetHeaderColumns(string.Format("{0}", "Name"));
             // Calls the StringCollection overload, which is marked obsolete.
             this.databaseResourcesControl1.CreateListViewHeaderColumns(header);
             AllowOnlyOneDBResource = false;
@@ -63,7 +63,7 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommonDatabase
         /// set the xml parse list view Column header
         /// </summary>
         /// <param name="headerLine">comma separated header names</param>
-        protected StringCollection SetHeaderColums(string headerLine)
+        protected StringCollection SetHeaderColumns(string headerLine)
         {
             StringCollection columns = new StringCollection();
             string[] columnlist = null;
