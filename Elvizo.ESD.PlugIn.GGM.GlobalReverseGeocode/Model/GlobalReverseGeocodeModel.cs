@@ -364,7 +364,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.Model
 
         public string SortMatchesUsingLocale { get; set; }
 
-        public string RetuenAllCandidateInfo { get; set; }
+        public string ReturnAllCandidateInfo { get; set; }
 
         //unit number
         public string ReturnUnitInformation { get; set; }
@@ -554,7 +554,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.Model
                 this.ClientLocale = Options[CLIENT_LOCALE];
 
                 //USA
-                this.RetuenAllCandidateInfo = Options[RETURN_ALL_CANDIDATE_INFO] ?? "false";
+                this.ReturnAllCandidateInfo = Options[RETURN_ALL_CANDIDATE_INFO] ?? "false";
                 this.ReturnStreetAddressFields = Options[RETURN_STREET_ADDRESS_FIELDS] ?? "false";
                 this.ReturnAllCustomFields = Options[RETURN_ALL_CUSTOM_FIELDS] ?? "false";
                 this.removeAccentMarks = Options[REMOVE_ACCENT_MARKS] ?? "false";
@@ -695,9 +695,9 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.Model
                     Options[PREFERRED_DICTIONARY_ORDER] = this.PreferredDictionaryOrders;
                 }
 
-                if (!string.IsNullOrEmpty(this.RetuenAllCandidateInfo))
+                if (!string.IsNullOrEmpty(this.ReturnAllCandidateInfo))
                 {
-                    Options[RETURN_ALL_CANDIDATE_INFO] = this.RetuenAllCandidateInfo;
+                    Options[RETURN_ALL_CANDIDATE_INFO] = this.ReturnAllCandidateInfo;
                     
                 }
             }

@@ -179,7 +179,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.View
 
       // ReturnAllInformation is set before ParsedAddress. Its CheckedChanged handler overwrites
       // ParsedAddressCB, so the saved ParsedAddress value must be applied after it to stand.
-      ReturnAllInformation = Convert.ToBoolean(model.RetuenAllCandidateInfo);
+      ReturnAllInformation = Convert.ToBoolean(model.ReturnAllCandidateInfo);
       ParsedAddress = Convert.ToBoolean(model.ReturnStreetAddressFields);
       ReturnAllCustomFields = Convert.ToBoolean(model.ReturnAllCustomFields);
       RemoveAccentMarks = Convert.ToBoolean(model.removeAccentMarks);
@@ -247,7 +247,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.View
       geocodeModel.NearestUnrangedSegment = Convert.ToString(NearestUnranged);
       geocodeModel.PreferMatchToClosestPoint = Convert.ToString(ClosestPoint);
       geocodeModel.KeepMultipleMatches = Convert.ToString(KeepMultipleMatches);
-      geocodeModel.RetuenAllCandidateInfo = Convert.ToString(ReturnAllInformation);
+      geocodeModel.ReturnAllCandidateInfo = Convert.ToString(ReturnAllInformation);
       geocodeModel.ReturnStreetAddressFields = Convert.ToString(ParsedAddress);
       geocodeModel.ReturnAllCustomFields = Convert.ToString(this.ReturnAllCustomFields);
 
