@@ -77,7 +77,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.Model
         public const string CAN_CENSUS_CD_RETURN = "CAN.CensusCD";
         public const string CAN_CENSUS_CSD_RETURN = "CAN.CensusCSD";
         public const string CAN_CENSUS_DA_RETURN = "CAN.CensusDA";
-        public const string CAN_FORMATTTED_STREET_RANGE_RETURN = "CAN.FormattedStreetRange";
+        public const string CAN_FORMATTED_STREET_RANGE_RETURN = "CAN.FormattedStreetRange";
 
         public const string NZL_ORIGINAL_POINT = "NZLOriginalPoint";
         public const string NZL_ORIGINAL_POINT_LAT_RETURN = "NZL.OriginalLatitude";
@@ -294,7 +294,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.Model
         public const string USA_FIND_NEAREST_UNRANGED = "USA.FIND_NEAREST_UNRANGED";
         public const string GS_FIND_CLOSEST_POINT = "USA.FIND_CLOSEST_POINT";
 
-        public const string KEEP_MULITPLE_MATCHES = "keepMultipleCloseMatches";
+        public const string KEEP_MULTIPLE_MATCHES = "keepMultipleCloseMatches";
         public const string SORT_USING_LOCALE = "sortUsingLocale";
         public const string RETURN_ALL_CANDIDATE_INFO = "returnAllCandidateInfo";
         public const string RETURN_ALL_CUSTOM_FIELDS = "returnAllCustomFields";
@@ -562,7 +562,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.Model
                 this.NearestIntersection = Options[USA_FIND_NEAREST_INTERSECTION] ?? "false";
                 this.PreferMatchToClosestPoint = Options[GS_FIND_CLOSEST_POINT] ?? "false";
                 this.NearestUnrangedSegment = Options[USA_FIND_NEAREST_UNRANGED] ?? "false";
-                this.KeepMultipleMatches = Options[KEEP_MULITPLE_MATCHES] ?? "false";
+                this.KeepMultipleMatches = Options[KEEP_MULTIPLE_MATCHES] ?? "false";
                 this.SortMatchesUsingLocale = Options[SORT_USING_LOCALE];
                 this.ReturnUnitInformation = Options[RETURN_UNIT_INFORMATION];
                 // The "" default keeps the later Split calls in isLoadReturnValue and
@@ -654,7 +654,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.Model
 
                 if (!string.IsNullOrEmpty(this.KeepMultipleMatches))
                 {
-                    Options[KEEP_MULITPLE_MATCHES] = this.KeepMultipleMatches;
+                    Options[KEEP_MULTIPLE_MATCHES] = this.KeepMultipleMatches;
                 }
 
                 if (!string.IsNullOrEmpty(this.SortMatchesUsingLocale))
@@ -703,12 +703,12 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.Model
             }
         }
 
-        public List<country> getCountries(bool hasOptions, bool forRevserseGeocoding,string databaseName)
+        public List<country> getCountries(bool hasOptions, bool forReverseGeocoding,string databaseName)
         {
             PlatformDBManager dbm = new PlatformDBManager(Context);
             // Each call queries the database again and replaces both countries and countryCodes,
             // discarding the previous lists.
-            countries = dbm.getCountries(hasOptions, forRevserseGeocoding,databaseName);
+            countries = dbm.getCountries(hasOptions, forReverseGeocoding,databaseName);
             populateCountryCodes();
             return countries;
         }
