@@ -32,7 +32,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.View
             set { checkBox4.Checked = value; }
         }
 
-        public bool StreetFrontAge
+        public bool StreetFrontage
         {
             get { return this.checkBox5.Checked; }
             set { checkBox5.Checked = value; }
@@ -52,7 +52,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.View
             model.saveReturnValues("AUSLevelAndLot", this.AUSLevelAndLot);
             model.saveReturnValues("AUSGNAFIdentifiers", this.AUSGNAFIdentifiers);
             model.saveReturnValues("STREET_TYPE_ABB", this.StreetTypeAbbr);
-            model.saveReturnValues("KEY_STREET_FRONTAGE", this.StreetFrontAge);
+            model.saveReturnValues("KEY_STREET_FRONTAGE", this.StreetFrontage);
         }
 
         public void LoadChanges(ref GlobalReverseGeocodeModel model)
@@ -67,7 +67,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.View
                 AUSLevelAndLot = true;
                 AUSGNAFIdentifiers = true;
                 StreetTypeAbbr = true;
-                StreetFrontAge = true;
+                StreetFrontage = true;
 
                 return;
             }
@@ -76,7 +76,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.View
             AUSLevelAndLot = model.isLoadReturnValue("AUSLevelAndLot");
             AUSGNAFIdentifiers = model.isLoadReturnValue("AUSGNAFIdentifiers");
             StreetTypeAbbr = model.isLoadReturnValue("STREET_TYPE_ABB");
-            StreetFrontAge = model.isLoadReturnValue("KEY_STREET_FRONTAGE");
+            StreetFrontage = model.isLoadReturnValue("KEY_STREET_FRONTAGE");
         }
 
         protected void OnControlChanged()

@@ -670,7 +670,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.View
       this.ausReturnValues1.AUSOriginalPoint = false;
       resources.ApplyResources(this.ausReturnValues1, "ausReturnValues1");
       this.ausReturnValues1.Name = "ausReturnValues1";
-      this.ausReturnValues1.StreetFrontAge = false;
+      this.ausReturnValues1.StreetFrontage = false;
       this.ausReturnValues1.StreetTypeAbbr = false;
       // 
       // canReturnValues1
@@ -701,7 +701,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.View
       // 
       // nzlReturnValues1
       // 
-      this.nzlReturnValues1.AliasedSubrub = false;
+      this.nzlReturnValues1.AliasedSuburb = false;
       resources.ApplyResources(this.nzlReturnValues1, "nzlReturnValues1");
       this.nzlReturnValues1.Customkeys = null;
       this.nzlReturnValues1.MeshBlock = false;

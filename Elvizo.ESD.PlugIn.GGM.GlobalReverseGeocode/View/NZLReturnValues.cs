@@ -22,7 +22,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.View
             set { checkBox2.Checked = value; }
         }
 
-        public bool AliasedSubrub
+        public bool AliasedSuburb
         {
             get { return this.checkBox3.Checked; }
             set { checkBox3.Checked = value; }
@@ -46,7 +46,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.View
         {
             model.saveReturnValues("KEY_UFI", this.UFI);
             model.saveReturnValues("NZL_MESHBLOCK_ID", this.MeshBlock);
-            model.saveReturnValues("ALIASED_SUBURB", this.AliasedSubrub);
+            model.saveReturnValues("ALIASED_SUBURB", this.AliasedSuburb);
             model.saveReturnValues("NZLOriginalPoint", this.NZLOriginalPoint);
         }
 
@@ -60,7 +60,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.View
             {
                 UFI = true;
                 MeshBlock = true;
-                AliasedSubrub = true;
+                AliasedSuburb = true;
                 NZLOriginalPoint = true;
 
                 return;
@@ -68,7 +68,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.View
 
             UFI = model.isLoadReturnValue("KEY_UFI");
             MeshBlock = model.isLoadReturnValue("NZL_MESHBLOCK_ID");
-            AliasedSubrub = model.isLoadReturnValue("ALIASED_SUBURB");
+            AliasedSuburb = model.isLoadReturnValue("ALIASED_SUBURB");
             NZLOriginalPoint = model.isLoadReturnValue("NZLOriginalPoint");
         }
 
