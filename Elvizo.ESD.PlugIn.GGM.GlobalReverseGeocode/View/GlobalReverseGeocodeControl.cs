@@ -442,10 +442,10 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.View
     /// ParsedAddressCB stays disabled while "return all information" is checked, even when the
     /// global options are enabled.
     /// </summary>
-    void changeGlobalDefaultOptionsState(bool p)
+    void changeGlobalDefaultOptionsState(bool enabled)
     {
-      this.ReverseGeoCodingTablePanel.Enabled = p;
-      this.ReturnAllInformationCheckbox.Enabled = p;
+      this.ReverseGeoCodingTablePanel.Enabled = enabled;
+      this.ReturnAllInformationCheckbox.Enabled = enabled;
       this.ParsedAddressCB.Enabled = !ReturnAllInformationCheckbox.Checked;
     }
 
