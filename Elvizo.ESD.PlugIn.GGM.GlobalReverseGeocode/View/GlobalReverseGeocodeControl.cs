@@ -80,7 +80,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.View
     private void populateCountries()
     {
       List<country> countries = _model.getCountries(true, true, _model.DatabaseResource);
-      UltraExplorerBarGroup countryGroup = (UltraExplorerBarGroup)ultraExplorerBar1.Groups[1];
+      UltraExplorerBarGroup countryGroup = ultraExplorerBar1.Groups[1];
       countryGroup.Items.Clear();
       if (countries != null && countries.Count > 0)
       {
