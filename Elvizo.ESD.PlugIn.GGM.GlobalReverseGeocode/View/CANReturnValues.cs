@@ -40,9 +40,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.View
         {
             // When every candidate value is returned, every box is checked and the stored
             // per-key flags are not read.
-            bool returnAllValues = Convert.ToBoolean(model.ReturnAllCandidateInfo);
-
-            if (returnAllValues)
+            if (Convert.ToBoolean(model.ReturnAllCandidateInfo))
             {
                 CANCensus = true;
                 FormattedRange = true;

@@ -234,8 +234,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.View
       // list is saved as raw text.
       if (this.CoordinateSystemComboBox.SelectedItem != null)
       {
-        LegalValue coordSys = this.CoordinateSystemComboBox.SelectedItem as LegalValue;
-        geocodeModel.ClientCoordSys = coordSys.Value;
+        geocodeModel.ClientCoordSys = (this.CoordinateSystemComboBox.SelectedItem as LegalValue).Value;
       }
       else
         geocodeModel.ClientCoordSys = this.CoordinateSystemComboBox.Text;
@@ -748,8 +747,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.View
     {
       get
       {
-        LegalValue Value = this.CoordinateSystemComboBox.SelectedItem as LegalValue;
-        return Value.Value;
+        return (this.CoordinateSystemComboBox.SelectedItem as LegalValue).Value;
       }
       set
       {

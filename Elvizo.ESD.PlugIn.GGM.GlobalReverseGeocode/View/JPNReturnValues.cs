@@ -47,9 +47,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.View
         {
             // When every candidate value is returned, both boxes are checked and the stored
             // per-key flags are not read.
-            bool returnAllValues = Convert.ToBoolean(model.ReturnAllCandidateInfo);
-
-            if (returnAllValues)
+            if (Convert.ToBoolean(model.ReturnAllCandidateInfo))
             {
                 JushoCode = true;
                 AddressData = true;

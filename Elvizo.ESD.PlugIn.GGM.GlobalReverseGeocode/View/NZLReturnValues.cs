@@ -54,9 +54,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.View
         {
             // When every candidate value is returned, every box is checked and the stored
             // per-key flags are not read.
-            bool returnAllValues = Convert.ToBoolean(model.ReturnAllCandidateInfo);
-
-            if (returnAllValues)
+            if (Convert.ToBoolean(model.ReturnAllCandidateInfo))
             {
                 UFI = true;
                 MeshBlock = true;
