@@ -42,8 +42,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.Model
             IList ports = GetOutputPortField();
             // Convert.ToBoolean on a string accepts "True" or "False" in any case and returns
             // false for null. Any other text throws FormatException.
-            bool returnAll = Convert.ToBoolean(globalRevGeocodeModel.Options["returnAllCandidateInfo"]);
-            if (returnAll)
+            if (Convert.ToBoolean(globalRevGeocodeModel.Options["returnAllCandidateInfo"]))
             {
                 return FILTER_WITH_INSTALLED_COUNTRIES(ports);
             }
@@ -232,8 +231,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.Model
             {
                 // When USA is installed, this group also carries the USA parsed fields, as set up
                 // in ADD_FIELDS_TO_GROUPS.
-                IList<string> fields = GROUPS["GLOBAL_PARSED_ADDRESS"];
-                foreach (String field in fields)
+                foreach (String field in GROUPS["GLOBAL_PARSED_ADDRESS"])
                 {
                     CUSTOM_FIELDS.Add(field, true);
                 }
@@ -241,8 +239,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.Model
 
             if (Convert.ToBoolean(globalRevGeocodeModel.Options["returnMatchDescriptor"]))
             {
-                IList<string> fields = GROUPS["GLOBAL_MATCH_DESCRIPTOR"];
-                foreach (String field in fields)
+                foreach (String field in GROUPS["GLOBAL_MATCH_DESCRIPTOR"])
                 {
                     CUSTOM_FIELDS.Add(field, true);
                 }
@@ -255,8 +252,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.Model
             {
                 if (GROUPS.ContainsKey(savedKey))
                 {
-                    IList<string> fields = GROUPS[savedKey];
-                    foreach (String field in fields)
+                    foreach (String field in GROUPS[savedKey])
                     {
                         CUSTOM_FIELDS[field] = true;
                     }
