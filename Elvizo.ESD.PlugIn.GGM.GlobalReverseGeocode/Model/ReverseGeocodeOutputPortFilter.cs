@@ -58,9 +58,10 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalReverseGeocode.Model
             // A fresh dictionary is built on every call, so calling filter again does not re-add
             // names that are already present.
             CUSTOM_FIELDS = new Dictionary<string, bool>();
-            // Defaults go in first, then the options and saved keys. Every name goes in through
-            // Dictionary.Add, which throws ArgumentException if the name is already present. So
-            // the selected groups and extra fields must not repeat a name already added.
+            // Defaults go in first, then the options and saved keys. The defaults and the
+            // option-driven groups go in through Dictionary.Add, which throws ArgumentException if
+            // the name is already present; the saved keys set their names through the indexer, so
+            // they may repeat a name already added.
             ADD_DEFAULT_RETURNS();
             ADD_CUSTOM_FIELDS(SAVED_RETURNED_FIELD_KEYS);
 
