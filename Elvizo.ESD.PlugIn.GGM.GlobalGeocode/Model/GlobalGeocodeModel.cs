@@ -173,7 +173,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.Model
 		public const string CAN_CENSUS_CD_RETURN                 = "CAN.CensusCD";
 		public const string CAN_CENSUS_CSD_RETURN                = "CAN.CensusCSD";
 		public const string CAN_CENSUS_DA_RETURN                 = "CAN.CensusDA";
-		public const string CAN_FORMATTTED_STREET_RANGE_RETURN   = "CAN.FormattedStreetRange";
+		public const string CAN_FORMATTED_STREET_RANGE_RETURN   = "CAN.FormattedStreetRange";
 
 		//Portugal Parameter Keys
 		public const string PRT_USE_CENTERLINE_OFFSET = "PRT.USE_CENTERLINE_OFFSET";
@@ -476,7 +476,7 @@ public			IPlugInLog						logger			{ get; set; }
 		public			string					geoHashLevel { get; set; }
 		public			string					returnAltLangFields { get; set; }
 		public			string					returnInputHouseOnS4Match { get; set; }
-		public			string					appriximatePbKey		 { get; set; }
+		public			string					approximatePbKey		 { get; set; }
 		public			string					distance				 { get; set; }
 		public			string					distanceUnits			 { get; set; } 
 		public			string					streetOffset			 { get; set; } 
@@ -560,7 +560,7 @@ public			IPlugInLog						logger			{ get; set; }
 		public			string					deuUseCenterlineOffset { get; set; }
 		public			string					deuCenterlineOffset { get; set; }
 		public			string					deuCenterlineOffsetUnits { get; set; }		
-		public			string					deuKeyPostitionAccuracy { get; set; }
+		public			string					deuKeyPositionAccuracy { get; set; }
 
 		//************************* PRT settings property
 
@@ -707,7 +707,7 @@ public			IPlugInLog						logger			{ get; set; }
 				fallBackToStreetCentroid			   = Options[GlobalGeocodeModel.FALLBACK_TO_STREET_CENTROID] ?? "false";
 				distance							   = Options[GlobalGeocodeModel.DISTANCE] ?? "150";
 				distanceUnits						   = Options[GlobalGeocodeModel.DISTANCE_UNITS] ?? "Meters";
-				appriximatePbKey					   = Options[GlobalGeocodeModel.FIND_APPROXIMATE_PBKEY] ?? "false";
+				approximatePbKey					   = Options[GlobalGeocodeModel.FIND_APPROXIMATE_PBKEY] ?? "false";
 				desiredAltLanguage					   = Options[GlobalGeocodeModel.DESIRED_ALT_LANGUAGE] ?? "Default";
 				
 				matchMode							   = Options[GlobalGeocodeModel.MATCH_MODE];
@@ -1053,9 +1053,9 @@ public			IPlugInLog						logger			{ get; set; }
 					Options[DISTANCE_UNITS]					  = distanceUnits;
 				}
 
-				if(appriximatePbKey != null)
+				if(approximatePbKey != null)
 				{
-					Options[FIND_APPROXIMATE_PBKEY]				= appriximatePbKey;
+					Options[FIND_APPROXIMATE_PBKEY]				= approximatePbKey;
 				}
 				
 				// Country-specific options are saved last; each helper writes only the keys whose
@@ -1191,9 +1191,9 @@ public			IPlugInLog						logger			{ get; set; }
 				Options[GlobalGeocodeModel.PRT_CENTERLINE_OFFSET_UNITS] = prtCenterlineOffsetUnits;
 			}
 
-			if (!string.IsNullOrEmpty(deuKeyPostitionAccuracy))
+			if (!string.IsNullOrEmpty(deuKeyPositionAccuracy))
 			{
-				Options[GlobalGeocodeModel.DEU_KEY_POSITION_ACCURACY] = deuKeyPostitionAccuracy;
+				Options[GlobalGeocodeModel.DEU_KEY_POSITION_ACCURACY] = deuKeyPositionAccuracy;
 			}
 		}
 		
@@ -1346,10 +1346,10 @@ public			IPlugInLog						logger			{ get; set; }
 		/// Creates a new PlatformDBManager per call and returns its country list for the given
 		/// database, filtered by the option and reverse-geocoding flags.
 		/// </summary>
-		public List<country> getCountries(bool hasOptions, bool forRevserseGeocoding, string databaseName)
+		public List<country> getCountries(bool hasOptions, bool forReverseGeocoding, string databaseName)
 		{
 			PlatformDBManager dbmgr = new PlatformDBManager(this.Context);
-			return dbmgr.getCountries(hasOptions, forRevserseGeocoding, databaseName);
+			return dbmgr.getCountries(hasOptions, forReverseGeocoding, databaseName);
 			
 		}
 	}
