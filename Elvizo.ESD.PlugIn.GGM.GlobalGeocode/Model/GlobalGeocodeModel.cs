@@ -104,9 +104,8 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.Model
 		public const string LOCATION_RETURNS_2 = "USA_POINT";
 
 		/// <summary>
-		/// RETURN_ALL_CUSTOM_FIELDS holds the flag from returnedCustomFieldKeysFlag, while
-		/// RETURN_CUSTOM_FIELDS_KEYS holds the pipe-separated list kept in returnAllCustomFields;
-		/// the names run crosswise, so keep the pairing when editing either.
+		/// RETURN_ALL_CUSTOM_FIELDS holds the flag from returnAllCustomFieldsFlag, while
+		/// RETURN_CUSTOM_FIELDS_KEYS holds the pipe-separated list kept in returnedCustomFieldKeys.
 		/// </summary>
 		public const string RETURN_ALL_CUSTOM_FIELDS = "returnAllCustomFields";
 		public const string KEEP_MULTIPLE_CLOSE_MATCHES = "keepMultipleCloseMatches";
@@ -489,15 +488,15 @@ public			IPlugInLog						logger			{ get; set; }
 		/// Pipe-separated list of selected custom return field keys, for example
 		/// "AUS.GNAFPID|CAN.CensusCT"; saveReturnValues edits it and isLoadReturnValue reads it.
 		/// </summary>
-		public string returnAllCustomFields
+		public string returnedCustomFieldKeys
 		{
 			get
 			{
-				return returnAllCustomField;
+				return returnedCustomFieldKey;
 			}
 			set
 			{
-				returnAllCustomField = value;
+				returnedCustomFieldKey = value;
 			}
 		}
 		public			string					keepMultipleCloseMatches	 { get; set; }
@@ -506,15 +505,15 @@ public			IPlugInLog						logger			{ get; set; }
 		/// Loaded from and persisted under RETURN_ALL_CUSTOM_FIELDS; "false" when that key is
 		/// missing.
 		/// </summary>
-		public string returnedCustomFieldKeysFlag
+		public string returnAllCustomFieldsFlag
 		{
 			get
 			{
-				return returnedCustomFieldKeyFlag;
+				return returnAllCustomFieldFlag;
 			}
 			set
 			{
-				returnedCustomFieldKeyFlag = value;
+				returnAllCustomFieldFlag = value;
 			}
 		}
 		public			string					returnMatchDescriptor		 { get; set; } 
@@ -616,11 +615,11 @@ public			IPlugInLog						logger			{ get; set; }
 		/// dictionary.
 		/// </summary>
 		public Dictionary<String, Boolean> CUSTOM_FIELDS = new Dictionary<String, Boolean> (); 
-		private string returnAllCustomField = string.Empty;
+		private string returnedCustomFieldKey = string.Empty;
 		/// <summary>
 		/// Non-empty by default so the flag is always written on save.
 		/// </summary>
-		private string returnedCustomFieldKeyFlag = "false";
+		private string returnAllCustomFieldFlag = "false";
 		
 		public GlobalGeocodeModel()
 		{			
@@ -729,8 +728,8 @@ public			IPlugInLog						logger			{ get; set; }
 				
 				// Loaded from RETURN_CUSTOM_FIELDS_KEYS, the list key; the flag comes from
 				// RETURN_ALL_CUSTOM_FIELDS.
-				returnAllCustomFields				   = Options[GlobalGeocodeModel.RETURN_CUSTOM_FIELDS_KEYS] ?? "";
-				returnedCustomFieldKeysFlag			   = Options[GlobalGeocodeModel.RETURN_ALL_CUSTOM_FIELDS] ?? "false";
+				returnedCustomFieldKeys				   = Options[GlobalGeocodeModel.RETURN_CUSTOM_FIELDS_KEYS] ?? "";
+				returnAllCustomFieldsFlag			   = Options[GlobalGeocodeModel.RETURN_ALL_CUSTOM_FIELDS] ?? "false";
 				returnGeoHash						   = Options[GlobalGeocodeModel.RETURN_GEOHASH] ?? "false";
 				dictionaryPreferences				   = Options[GlobalGeocodeModel.DICTIONARY_PREFERENCES];
 				geoHashLevel						   = Options[GlobalGeocodeModel.GEOHASH_LEVEL] ?? "12";
@@ -791,7 +790,7 @@ public			IPlugInLog						logger			{ get; set; }
 		/// </summary>
 		public bool isLoadReturnValue(string key)
 		{
-			string[] tempArray = returnAllCustomFields.Split('|'); 
+			string[] tempArray = returnedCustomFieldKeys.Split('|'); 
 			
 			if (tempArray != null && tempArray.Length > 0)
 			{
@@ -863,7 +862,7 @@ public			IPlugInLog						logger			{ get; set; }
 		/// </summary>
 		public void saveReturnValues(string key, bool value)
 		{
-			string[] tempArray = returnAllCustomFields.Split('|');
+			string[] tempArray = returnedCustomFieldKeys.Split('|');
 			List<string> oldReturnValue = new List<string>(tempArray);
 			int elemIndex = oldReturnValue.IndexOf(key);
 			if(elemIndex > -1 )
@@ -874,7 +873,7 @@ public			IPlugInLog						logger			{ get; set; }
 			{
 				oldReturnValue.Add(key);
 			}
-			returnAllCustomFields = string.Join("|", oldReturnValue.ToArray());
+			returnedCustomFieldKeys = string.Join("|", oldReturnValue.ToArray());
 		}
 		
 		/// <summary>
@@ -979,9 +978,9 @@ public			IPlugInLog						logger			{ get; set; }
 					Options[DICTIONARY_PREFERENCES]			  = dictionaryPreferences;
 				}		
 				
-				if(!string.IsNullOrEmpty(returnedCustomFieldKeysFlag))
+				if(!string.IsNullOrEmpty(returnAllCustomFieldsFlag))
 				{
-					Options[RETURN_ALL_CUSTOM_FIELDS]			  = returnedCustomFieldKeysFlag;
+					Options[RETURN_ALL_CUSTOM_FIELDS]			  = returnAllCustomFieldsFlag;
 				}
 				
 				if(!string.IsNullOrEmpty(keepMultipleCloseMatches))
@@ -991,9 +990,9 @@ public			IPlugInLog						logger			{ get; set; }
 
 				// Checked only for null, so an empty list is saved, which clears all selected
 				// custom fields.
-				if(returnAllCustomFields != null)
+				if(returnedCustomFieldKeys != null)
 				{
-					Options[RETURN_CUSTOM_FIELDS_KEYS]  = returnAllCustomFields;
+					Options[RETURN_CUSTOM_FIELDS_KEYS]  = returnedCustomFieldKeys;
 				}
 				
 				if(!string.IsNullOrEmpty(returnMatchDescriptor))

@@ -347,7 +347,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.GlobalDefault
 			model.removeAccentMarks = RemoveAccentMarks.ToString();
 			// Cleared before the per-country loop, so the country controls below always start from
 			// an empty value.
-			model.returnAllCustomFields = string.Empty;
+			model.returnedCustomFieldKeys = string.Empty;
 			var countriesTable = model.getCountries(true, false, model.DatabaseResource);
 			foreach (var item in countriesTable)
 			{

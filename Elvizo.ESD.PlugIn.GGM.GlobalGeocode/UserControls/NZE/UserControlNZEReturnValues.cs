@@ -131,7 +131,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.NZE
             // The existing value is kept and extended. For example, "X" with UFI and OriginalPoint
             // checked becomes "X|KEY_UFI|NZLOriginalPoint". With nothing checked, "X" becomes
             // "X|". A null field counts as empty, giving "|KEY_UFI".
-            model.returnAllCustomFields = model.returnAllCustomFields + "|" + String.Join("|", customFields.ToArray());            
+            model.returnedCustomFieldKeys = model.returnedCustomFieldKeys + "|" + String.Join("|", customFields.ToArray());            
         } // SaveChanges
     } // end class UserControlNZEReturnValues
 } // end namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.NZE
