@@ -790,11 +790,11 @@ public			IPlugInLog						logger			{ get; set; }
 		/// </summary>
 		public bool isLoadReturnValue(string key)
 		{
-			string[] tempArray = returnedCustomFieldKeys.Split('|'); 
+			string[] keys = returnedCustomFieldKeys.Split('|'); 
 			
-			if (tempArray != null && tempArray.Length > 0)
+			if (keys != null && keys.Length > 0)
 			{
-				return Array.Exists(tempArray, elements => elements == key);	
+				return Array.Exists(keys, elements => elements == key);	
 			}
 			return false;
 		}
@@ -806,17 +806,17 @@ public			IPlugInLog						logger			{ get; set; }
 		/// </summary>
 		public string getCountryOverride(string key)
 		{
-			string[] tempArray = countryOverrides.Split(','); 
-			if (tempArray != null && tempArray.Length > 0)
+			string[] entries = countryOverrides.Split(','); 
+			if (entries != null && entries.Length > 0)
 			{
-				for (int i = 0; i <= tempArray.Length - 1; i++)
+				for (int i = 0; i <= entries.Length - 1; i++)
 				{
-					string[] subString = tempArray[i].Split('=');
-					if(subString != null && subString.Length == 2)
+					string[] pair = entries[i].Split('=');
+					if(pair != null && pair.Length == 2)
 					{
-						if(subString[0].Equals(key))
+						if(pair[0].Equals(key))
 						{
-							return subString[1];
+							return pair[1];
 						}
 					}
 					
@@ -862,18 +862,17 @@ public			IPlugInLog						logger			{ get; set; }
 		/// </summary>
 		public void saveReturnValues(string key, bool value)
 		{
-			string[] tempArray = returnedCustomFieldKeys.Split('|');
-			List<string> oldReturnValue = new List<string>(tempArray);
-			int elemIndex = oldReturnValue.IndexOf(key);
+			List<string> keys = new List<string>(returnedCustomFieldKeys.Split('|'));
+			int elemIndex = keys.IndexOf(key);
 			if(elemIndex > -1 )
 			{
-				oldReturnValue.RemoveAt(elemIndex);
+				keys.RemoveAt(elemIndex);
 			}
 			if(value)
 			{
-				oldReturnValue.Add(key);
+				keys.Add(key);
 			}
-			returnedCustomFieldKeys = string.Join("|", oldReturnValue.ToArray());
+			returnedCustomFieldKeys = string.Join("|", keys.ToArray());
 		}
 		
 		/// <summary>
@@ -1347,8 +1346,7 @@ public			IPlugInLog						logger			{ get; set; }
 		/// </summary>
 		public List<country> getCountries(bool hasOptions, bool forReverseGeocoding, string databaseName)
 		{
-			PlatformDBManager dbmgr = new PlatformDBManager(this.Context);
-			return dbmgr.getCountries(hasOptions, forReverseGeocoding, databaseName);
+			return new PlatformDBManager(this.Context).getCountries(hasOptions, forReverseGeocoding, databaseName);
 			
 		}
 	}
