@@ -92,8 +92,8 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.View
 
             userControlDictionaryOrdering1.Context = Context;
             userControlDictionaryOrdering1.ContentChanged += new System.EventHandler(this.OnControlChanged);
-            // The ordering control gets the model's collection object itself, not a copy, so its
-            // edits touch the model before SaveChange runs.
+            // The ordering control works on its own copy of the order string; SaveChange copies
+            // its edits back into the model.
             userControlDictionaryOrdering1.CountryInformationSettings = geocodeModel.preferredDictionaryOrders;
 			userControlDictionaryOrdering1.LoadCountriesList(geocodeModel.DatabaseResource);
 
@@ -109,9 +109,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.View
 
         void databaseResourcePicker_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // The picker value is cast straight to string. A value of any other type throws an
-            // InvalidCastException.
-            _model.DatabaseResource = (string)databaseResourcePicker.DatabaseResource;
+            _model.DatabaseResource = databaseResourcePicker.DatabaseResource;
             populateCountries();
             userControlDictionaryOrdering1.LoadCountriesList(_model.DatabaseResource);
         }
@@ -141,7 +139,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.View
         /// </summary>
         private void ultraExpandableGroupBox3_ExpandedStateChanging(object sender, CancelEventArgs e)
         {
-            if (!Return_options_GroupBox.Expanded == true)
+            if (!Return_options_GroupBox.Expanded)
             {
                 Geocoding_options_GroupBox.Expanded = false;
                 Geocoding_options_GroupBox.Refresh();
@@ -601,7 +599,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.View
         private void populateCountries()
         {
             List<PlugIn.WebServiceProxy.GlobalGeocodeService.country> countryList = _model.getCountries(true, false, _model.DatabaseResource);
-            UltraExplorerBarGroup countryGroup = (UltraExplorerBarGroup)this.ultraExplorerBar1.Groups[1];
+            UltraExplorerBarGroup countryGroup = this.ultraExplorerBar1.Groups[1];
             countryGroup.Items.Clear();
             if (countryList != null && countryList.Count > 0)
             {
