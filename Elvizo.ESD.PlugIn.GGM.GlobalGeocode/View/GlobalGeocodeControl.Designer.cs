@@ -185,7 +185,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.View
             this.Return_options_GroupBox.ExpansionIndicatorCollapsed = ((System.Drawing.Image)(resources.GetObject("Return_options_GroupBox.ExpansionIndicatorCollapsed")));
             this.Return_options_GroupBox.ExpansionIndicatorExpanded = ((System.Drawing.Image)(resources.GetObject("Return_options_GroupBox.ExpansionIndicatorExpanded")));
             this.Return_options_GroupBox.Name = "Return_options_GroupBox";
-            this.Return_options_GroupBox.ExpandedStateChanging += new System.ComponentModel.CancelEventHandler(this.ultraExpandableGroupBox3_ExpandedStateChanging);
+            this.Return_options_GroupBox.ExpandedStateChanging += new System.ComponentModel.CancelEventHandler(this.Return_options_GroupBox_ExpandedStateChanging);
             // 
             // ExpandableGroupBoxReturnValues
             // 

@@ -137,7 +137,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.View
         /// collapse, so at most one group is open at a time. The same rule holds in each
         /// ExpandedStateChanging handler below.
         /// </summary>
-        private void ultraExpandableGroupBox3_ExpandedStateChanging(object sender, CancelEventArgs e)
+        private void Return_options_GroupBox_ExpandedStateChanging(object sender, CancelEventArgs e)
         {
             if (!Return_options_GroupBox.Expanded)
             {
@@ -603,16 +603,16 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.View
             countryGroup.Items.Clear();
             if (countryList != null && countryList.Count > 0)
             {
-                UltraExplorerBarItem cc;
+                UltraExplorerBarItem item;
                 foreach (PlugIn.WebServiceProxy.GlobalGeocodeService.country c in countryList)
                 {
-                    cc = new UltraExplorerBarItem();
+                    item = new UltraExplorerBarItem();
 
-                    cc.Text = c.name;
+                    item.Text = c.name;
                     // The key must be one of the codes matched in ultraExplorerBar1_ItemClick, or
                     // clicking the item only moves the highlight.
-                    cc.Key = c.code;
-                    countryGroup.Items.Add(cc);
+                    item.Key = c.code;
+                    countryGroup.Items.Add(item);
                 }
             }
         }

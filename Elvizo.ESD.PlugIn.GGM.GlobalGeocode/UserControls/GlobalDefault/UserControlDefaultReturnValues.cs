@@ -432,9 +432,10 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.GlobalDefault
 
 		public void LoadChanges(ref GlobalGeocodeModel model)
 		{
-			// This must be set first. Changing it runs checkBox1_CheckedChanged_1, which
-			// overwrites the point, descriptor, parsed-address and geohash boxes. The geohash
-			// value loaded below then replaces what that handler set.
+			// This must be set first. Changing it runs
+			// checkBoxReturnAllAvailableInformation_CheckedChanged, which overwrites the point,
+			// descriptor, parsed-address and geohash boxes. The geohash value loaded below then
+			// replaces what that handler set.
 			ReturnAllCandidateData = Convert.ToBoolean(model.returnAllCandidateInfo);
 			MaxReturnedCandidates = model.maxReturnCandidates;
 			// Convert.ToBoolean(string) returns false for null, accepts "true" or "false" in any
@@ -496,7 +497,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.GlobalDefault
 		/// unlocks them; it does not restore their earlier values. Every country control is then
 		/// told the new state.
 		/// </summary>
-		private void checkBox1_CheckedChanged_1(object sender, EventArgs e)
+		private void checkBoxReturnAllAvailableInformation_CheckedChanged(object sender, EventArgs e)
 		{
 			if (ReturnAllCandidateData)
 			{
@@ -547,7 +548,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.GlobalDefault
 			this.OnControlChanged();
 		}
 
-		private void checkBox6_CheckedChanged(object sender, EventArgs e)
+		private void checkBoxQualityDescriptors_CheckedChanged(object sender, EventArgs e)
 		{
 			this.OnControlChanged();
 		}
@@ -612,7 +613,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.GlobalDefault
 			this.OnControlChanged();
 		}
 
-		private void checkBox4_CheckedChanged(object sender, EventArgs e)
+		private void checkBoxPoint_CheckedChanged(object sender, EventArgs e)
 		{
 			this.OnControlChanged();
 		}
@@ -756,7 +757,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.GlobalDefault
 			this.labelQualityDescriptors.Enabled = true;
 			this.labelQualityDescriptorsAll.Enabled = true;
 			// While "return all" is checked, the dependent boxes stay disabled, matching the lock
-			// that checkBox1_CheckedChanged_1 applies.
+			// that checkBoxReturnAllAvailableInformation_CheckedChanged applies.
 			this.checkBoxQualityDescriptors.Enabled = !checkBoxReturnAllAvailableInformation.Checked;
 			this.labelParsedAddress.Enabled = true;
 			this.labelParsedAddressAll.Enabled = true;
@@ -1021,7 +1022,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.GlobalDefault
 			resources.ApplyResources(this.checkBoxReturnAllAvailableInformation, "checkBoxReturnAllAvailableInformation");
 			this.checkBoxReturnAllAvailableInformation.Name = "checkBoxReturnAllAvailableInformation";
 			this.checkBoxReturnAllAvailableInformation.UseVisualStyleBackColor = true;
-			this.checkBoxReturnAllAvailableInformation.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged_1);
+			this.checkBoxReturnAllAvailableInformation.CheckedChanged += new System.EventHandler(this.checkBoxReturnAllAvailableInformation_CheckedChanged);
 			resources.ApplyResources(this.tableLayoutPanelDefaultCustomData, "tableLayoutPanelDefaultCustomData");
 			this.tableLayoutPanelDefaultCustomData.Controls.Add(this.returnValuesPanel, 0, 0);
 			this.tableLayoutPanelDefaultCustomData.Controls.Add(this.tableLayoutPanel4, 0, 1);
@@ -1050,7 +1051,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.GlobalDefault
 			resources.ApplyResources(this.checkBoxPoint, "checkBoxPoint");
 			this.checkBoxPoint.Name = "checkBoxPoint";
 			this.checkBoxPoint.UseVisualStyleBackColor = true;
-			this.checkBoxPoint.CheckedChanged += new System.EventHandler(checkBox4_CheckedChanged);
+			this.checkBoxPoint.CheckedChanged += new System.EventHandler(checkBoxPoint_CheckedChanged);
 			resources.ApplyResources(this.labelPointAll, "labelPointAll");
 			this.labelPointAll.Name = "labelPointAll";
 			resources.ApplyResources(this.userControlAUSSReturnValues1, "userControlAUSSReturnValues1");
@@ -1089,7 +1090,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.GlobalDefault
 			resources.ApplyResources(this.checkBoxQualityDescriptors, "checkBoxQualityDescriptors");
 			this.checkBoxQualityDescriptors.Name = "checkBoxQualityDescriptors";
 			this.checkBoxQualityDescriptors.UseVisualStyleBackColor = true;
-			this.checkBoxQualityDescriptors.CheckedChanged += new System.EventHandler(checkBox6_CheckedChanged);
+			this.checkBoxQualityDescriptors.CheckedChanged += new System.EventHandler(checkBoxQualityDescriptors_CheckedChanged);
 			resources.ApplyResources(this.userControlITAReturnValues1, "userControlITAReturnValues1");
 			this.tableLayoutPanel4.SetColumnSpan(this.userControlITAReturnValues1, 3);
 			this.userControlITAReturnValues1.HistoricalPostCode = false;
