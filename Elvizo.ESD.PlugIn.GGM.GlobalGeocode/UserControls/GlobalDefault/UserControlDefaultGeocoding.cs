@@ -44,8 +44,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.GlobalDefault
             // The sender is cast to CheckBox, so the CenterlineProjectionPointChecked event must
             // be raised with the checkbox as sender; any other sender throws InvalidCastException
             // here.
-            CheckBox button = ((CheckBox)sender);
-            this.userControlGeocodingPointPositioning1.Disable_US_PointPositioning(button.Checked);
+            this.userControlGeocodingPointPositioning1.Disable_US_PointPositioning(((CheckBox)sender).Checked);
             // The group box is expanded whether the box was ticked or cleared, so the positioning
             // choices affected by the change are in view.
             this.ultraExpandableGroupBox1.Expanded = true;
@@ -53,22 +52,19 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.GlobalDefault
 
         private void Disable_AUS_PointPositioning(object sender, System.EventArgs e)
         {
-            CheckBox button = ((CheckBox)sender);
-            this.userControlGeocodingPointPositioning1.Disable_AUS_PointPositioning(button.Checked);
+            this.userControlGeocodingPointPositioning1.Disable_AUS_PointPositioning(((CheckBox)sender).Checked);
             this.ultraExpandableGroupBox1.Expanded = true;
         }
 
         private void Disable_CAN_PointPositioning(object sender, System.EventArgs e)
         {
-            CheckBox button = ((CheckBox)sender);
-            this.userControlGeocodingPointPositioning1.Disable_CAN_PointPositioning(button.Checked);
+            this.userControlGeocodingPointPositioning1.Disable_CAN_PointPositioning(((CheckBox)sender).Checked);
             this.ultraExpandableGroupBox1.Expanded = true;
         }
 
         private void Disable_PRT_PointPositioning(object sender, System.EventArgs e)
         {
-            CheckBox button = ((CheckBox)sender);
-            this.userControlGeocodingPointPositioning1.Disable_PRT_PointPositioning(button.Checked);
+            this.userControlGeocodingPointPositioning1.Disable_PRT_PointPositioning(((CheckBox)sender).Checked);
             this.ultraExpandableGroupBox1.Expanded = true;
         }
 

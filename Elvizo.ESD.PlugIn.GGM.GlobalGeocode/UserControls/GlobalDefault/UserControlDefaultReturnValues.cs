@@ -303,7 +303,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.GlobalDefault
 				while (true)
 				{
 					EventHandler eventHandler2 = eventHandler;
-					EventHandler value2 = (EventHandler)global::System.Delegate.Combine((Delegate)eventHandler2, (Delegate)value);
+					EventHandler value2 = (EventHandler)global::System.Delegate.Combine(eventHandler2, value);
 					eventHandler = global::System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.contentChanged, value2, eventHandler2);
 					if ((object)eventHandler == eventHandler2)
 					{
@@ -318,7 +318,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.GlobalDefault
 				while (true)
 				{
 					EventHandler eventHandler2 = eventHandler;
-					EventHandler value2 = (EventHandler)global::System.Delegate.Remove((Delegate)eventHandler2, (Delegate)value);
+					EventHandler value2 = (EventHandler)global::System.Delegate.Remove(eventHandler2, value);
 					eventHandler = global::System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.contentChanged, value2, eventHandler2);
 					if ((object)eventHandler == eventHandler2)
 					{
@@ -348,8 +348,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.GlobalDefault
 			// Cleared before the per-country loop, so the country controls below always start from
 			// an empty value.
 			model.returnedCustomFieldKeys = string.Empty;
-			var countriesTable = model.getCountries(true, false, model.DatabaseResource);
-			foreach (var item in countriesTable)
+			foreach (var item in model.getCountries(true, false, model.DatabaseResource))
 			{
 				// Country codes map onto the controls by name: JPN goes to the JPA control and NZL
 				// to the NZE control. A code not listed here is skipped.
