@@ -420,12 +420,12 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.GlobalDefault
 			if (Point)
 			{
 				model.location = "true";
-				model.saveReturnValues("USA_POINT", Point);
+				model.saveReturnValues(GlobalGeocodeModel.LOCATION_RETURNS_2, Point);
 			}
 			else
 			{
 				model.location = "false";
-				model.saveReturnValues("USA_POINT", Point);
+				model.saveReturnValues(GlobalGeocodeModel.LOCATION_RETURNS_2, Point);
 			}
 		}
 
@@ -458,7 +458,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.GlobalDefault
 				MatchDescriptor = Convert.ToBoolean(model.returnMatchDescriptor);
 				ParseAddress = Convert.ToBoolean(model.returnStreetAddressFields);
 				Point = Convert.ToBoolean(model.location);
-				model.saveReturnValues("USA_POINT", Point);
+				model.saveReturnValues(GlobalGeocodeModel.LOCATION_RETURNS_2, Point);
 			}
 			// Only the AUS control takes the model by ref; the other country controls get it by
 			// value.
