@@ -532,7 +532,7 @@ public			IPlugInLog						logger			{ get; set; }
 		public			string					ausCenterlineOffset { get; set; }
 		public			string					ausCenterlineOffsetUnits { get; set; }
 		public			string					ausKeyPostalCodeOverride		 { get; set; }
-		public			string					ausKeyreturnStreetTypeAbbrev		 { get; set; }
+		public			string					ausKeyReturnStreetTypeAbbrev		 { get; set; }
 		public			string					ausOriginal { get; set; }
 		public			string					ausUDOriginal { get; set; }
 		public			string					ausPrincipalPID {get;set;}
@@ -568,7 +568,7 @@ public			IPlugInLog						logger			{ get; set; }
 		public string prtCenterlineOffsetUnits { get; set; }
 
 		//************************* France property
-		public			string					returnInputFirmAndSub_Buildings { get; set; }
+		public			string					returnInputFirmAndSubBuildings { get; set; }
 
 		//************************* USA Hidden Gold property
 		public			string					usaFindSearchArea { get; set; }
@@ -734,7 +734,7 @@ public			IPlugInLog						logger			{ get; set; }
 				dictionaryPreferences				   = Options[GlobalGeocodeModel.DICTIONARY_PREFERENCES];
 				geoHashLevel						   = Options[GlobalGeocodeModel.GEOHASH_LEVEL] ?? "12";
 				returnAltLangFields					   = Options[GlobalGeocodeModel.RETURN_ALT_LANG_FIELDS] ?? "false";
-				returnInputFirmAndSub_Buildings = Options[GlobalGeocodeModel.RETURN_INPUT_FIRM_AND_SUB_BUILDINGS] ?? "false";
+				returnInputFirmAndSubBuildings = Options[GlobalGeocodeModel.RETURN_INPUT_FIRM_AND_SUB_BUILDINGS] ?? "false";
 						
 				//Country Specific Settings
 				//Australia settings			
@@ -1259,9 +1259,9 @@ public			IPlugInLog						logger			{ get; set; }
 				Options[GlobalGeocodeModel.AUS_KEY_POSTAL_CODE_OVERRIDE] = ausKeyPostalCodeOverride;
 			}
 
-			if (!string.IsNullOrEmpty(ausKeyreturnStreetTypeAbbrev))
+			if (!string.IsNullOrEmpty(ausKeyReturnStreetTypeAbbrev))
 			{
-				Options[GlobalGeocodeModel.AUS_KEY_RETURN_STREET_TYPE_ABBREVS] = ausKeyreturnStreetTypeAbbrev;
+				Options[GlobalGeocodeModel.AUS_KEY_RETURN_STREET_TYPE_ABBREVS] = ausKeyReturnStreetTypeAbbrev;
 			}
 		}
 
@@ -1275,9 +1275,9 @@ public			IPlugInLog						logger			{ get; set; }
 
 		private void saveFRAOptions()
 		{
-			if (!string.IsNullOrEmpty(returnInputFirmAndSub_Buildings))
+			if (!string.IsNullOrEmpty(returnInputFirmAndSubBuildings))
 			{
-				Options[GlobalGeocodeModel.RETURN_INPUT_FIRM_AND_SUB_BUILDINGS] = returnInputFirmAndSub_Buildings;
+				Options[GlobalGeocodeModel.RETURN_INPUT_FIRM_AND_SUB_BUILDINGS] = returnInputFirmAndSubBuildings;
 			}
 		}
 

@@ -48,7 +48,7 @@ namespace Elvizo.ESD.PlugIn.GGM.GlobalGeocode.UserControls.FRA
         {
             // Stored twice: as the string "True"/"False" on the model field and through
             // saveReturnValues under the same key that LoadChanges reads back.
-            model.returnInputFirmAndSub_Buildings = ReturnInputFirmAndSubBuilding.ToString();
+            model.returnInputFirmAndSubBuildings = ReturnInputFirmAndSubBuilding.ToString();
 
             model.saveReturnValues("RETURN_INPUT_FIRM_AND_SUB_BUILDINGS", ReturnInputFirmAndSubBuilding);
         }
