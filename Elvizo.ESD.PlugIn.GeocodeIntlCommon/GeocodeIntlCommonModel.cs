@@ -243,7 +243,7 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon
 
       private int maxCandidates;
 
-      public int MaxCandiates
+      public int MaxCandidates
       {
          get { return this.maxCandidates; }
          set { this.maxCandidates = value; }
@@ -482,7 +482,7 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon
                      {
                         // This throws FormatException on a non-integer value. An empty value keeps
                         // the previous count.
-                        MaxCandiates = int.Parse(options[key]);
+                        MaxCandidates = int.Parse(options[key]);
                      }
                      break;
                   case databaseKey:
@@ -633,7 +633,7 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon
                      options[key] = ConvertBoolToString(KeepMultipleMatch);
                      break;
                   case maxCandidatesKey:
-                     options[key] = MaxCandiates.ToString();
+                     options[key] = MaxCandidates.ToString();
                      break;
                   case databasePreferenceKey:
                      options[key] = DatabasePreference;

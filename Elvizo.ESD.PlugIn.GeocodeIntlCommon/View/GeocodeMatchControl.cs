@@ -79,9 +79,9 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon.View
         }
 
         /// <summary>
-        /// Whether the Cusom Match mode is enable
+        /// Whether the Custom Match mode is enable
         /// </summary>
-        public bool CusomMatchModeEnable
+        public bool CustomMatchModeEnable
         {
             get
             {
@@ -836,7 +836,7 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon.View
             // disabled and unchecked in every mode.
             this.ExactMatchModeEnable = true;
             this.CloseMatchModeEnable = true;
-            this.CusomMatchModeEnable = true;
+            this.CustomMatchModeEnable = true;
             this.RelaxedMatchModeEnable = true;
 
             this.ExactMatchAddressNumberEnable = true;
@@ -874,13 +874,13 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon.View
                 this.RemoveControlEvents();
 
                 this.CloseMatchOnly = geocodeModel.CloseMatchesOnly;
-                this.MaxCandidates = geocodeModel.MaxCandiates;
+                this.MaxCandidates = geocodeModel.MaxCandidates;
                 // Runs while the handlers are detached, so a saved value of 0 or below -2 is
                 // flagged at once instead of on the next edit.
                 this.SetError(this.maxCandidatesTextBox);
 
                 // Gives additional boxes 1 and 2 the StreetAddress type.
-                // InitialzeExactMatchAdditional resets the Tag to None, so it must run before
+                // InitializeExactMatchAdditional resets the Tag to None, so it must run before
                 // Initialize for these tags to stick.
                 this.InitializeAdditionalMatchBox();
                
@@ -1090,18 +1090,18 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon.View
             return additionalOptions;
         }
 
-        public void InitialzeExactMatchAdditionalOption(List<string> tooltip, List<string> text)
+        public void InitializeExactMatchAdditionalOption(List<string> tooltip, List<string> text)
         {
             // The loop runs over text, so tooltip must have at least as many entries or indexing
             // throws.
             int numOptional = text.Count;
             for (int i = 0; i < numOptional; i++)
             {
-                this.InitialzeExactMatchAdditionalOption(tooltip[i], text[i]);
+                this.InitializeExactMatchAdditionalOption(tooltip[i], text[i]);
             }
         }
 
-        public void InitialzeExactMatchAdditionalOption(string tooltip, string text)
+        public void InitializeExactMatchAdditionalOption(string tooltip, string text)
         {
             // The counter grows on every call, even past 4. A fifth call finds no check box and
             // changes nothing visible.
@@ -1129,11 +1129,11 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon.View
 
             if (matchCheckBox != null)
             {
-                this.InitialzeExactMatchAdditional(matchCheckBox, tooltip, text);
+                this.InitializeExactMatchAdditional(matchCheckBox, tooltip, text);
             }
         }
 
-        private void InitialzeExactMatchAdditional(Control checkBox1, string tooltip, string text)
+        private void InitializeExactMatchAdditional(Control checkBox1, string tooltip, string text)
         {
             checkBox1.Visible = true;
 
@@ -1231,7 +1231,7 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon.View
             if (checkBox != null)
             {
                 // Unboxes the Tag. The box must have been set up through
-                // InitialzeExactMatchAdditional or InitializeAdditionalMatchBox, or the null Tag
+                // InitializeExactMatchAdditional or InitializeAdditionalMatchBox, or the null Tag
                 // throws. For any other type the Enabled state is left unchanged.
                 switch ((GeocodeType)checkBox.Tag)
                 {
@@ -1499,7 +1499,7 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon.View
             {
                 geocodeModel.CloseMatchesOnly = this.CloseMatchOnly;
                 // An empty or non-integer text is saved as 0, which SetError flags as invalid.
-                geocodeModel.MaxCandiates = this.MaxCandidates;
+                geocodeModel.MaxCandidates = this.MaxCandidates;
 
                 geocodeModel.MustMatchAddrNum = this.ExactMatchAddressNumber;
                 geocodeModel.MustMatchStreet = this.ExactMatchStreet;

@@ -88,7 +88,7 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon.View
 				// The flag and the matching Set call are both sent to the sub-panel, in this
 				// order.
 				this.precisionControl.IsBestMatchOptionVisible = value;
-				this.precisionControl.SetBeshMatchOptionVisible(value);
+				this.precisionControl.SetBestMatchOptionVisible(value);
 			}
 		}
 

@@ -409,7 +409,7 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon.View
             // EnableFallbackOptions.
             this.IsFallbackLevelAvailable = false;
             // Best match starts hidden, so it shows only if a caller sets it visible.
-            this.SetBeshMatchOptionVisible(false);
+            this.SetBestMatchOptionVisible(false);
         }
 
         /// <summary>
@@ -478,7 +478,7 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon.View
                 this.SetError(this.offsetCornerTextBox);
                 // The unit list was built in the constructor. A unit key that matches no item
                 // leaves the selection unchanged.
-                InitlializeOffsetUnit(geocodeModel.OffsetUnit);
+                InitializeOffsetUnit(geocodeModel.OffsetUnit);
                 // This replaces any earlier items. The combo box is sorted, so the items appear in
                 // alphabetical order rather than array order. coordinateOptions must not be null,
                 // because foreach over null throws.
@@ -523,7 +523,7 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon.View
             }
         }
 
-        private void InitlializeOffsetUnit(string offsetUnit)
+        private void InitializeOffsetUnit(string offsetUnit)
         {
             // Items are matched by their stored key, not their localized label. If there is no
             // match, the selection stays as it was.
@@ -803,7 +803,7 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon.View
         /// Sets the best match option visible.
         /// </summary>
         /// <param name="visible">if set to <c>true</c> [visible].</param>
-        public void SetBeshMatchOptionVisible(bool visible)
+        public void SetBestMatchOptionVisible(bool visible)
         {
             this.bestMatchButton.Visible = visible;
         }
