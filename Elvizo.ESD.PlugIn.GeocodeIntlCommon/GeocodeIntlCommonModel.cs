@@ -759,13 +759,9 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon
 
                   foreach (IDatabase database in allDatabases)
                   {
-                     IGEODatabase igeodatabase = new IGEODatabase();
-                     // The new instance is discarded. A database that is not an IGEODatabase is
-                     // added as null, while its name is still listed, so both lists keep the same
-                     // indexes.
-                     igeodatabase = database as IGEODatabase;
-
-                     databaseList.Add(igeodatabase);
+                     // A database that is not an IGEODatabase is added as null, while its name is
+                     // still listed, so both lists keep the same indexes.
+                     databaseList.Add(database as IGEODatabase);
                      DatabaseNames.Add(database.Name);
                   }
                }
@@ -959,9 +955,8 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon
 
             IGEODatabase igeoDatabase = databaseList.Find(delegate(IGEODatabase db)
             {
-               // The cast assumes each entry derives from Database. A null entry left by
-               // InitializeDatabases throws here.
-               return ((Database)db).Name.Equals(DatabaseName);
+               // A null entry left by InitializeDatabases throws here.
+               return db.Name.Equals(DatabaseName);
             });
 
             if (igeoDatabase != null)
@@ -972,7 +967,7 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon
                int index = 0;
                if (keysLength > 0)
                {
-                  string[] paths = (((Database)igeoDatabase).Path).Split(';');
+                  string[] paths = igeoDatabase.Path.Split(';');
                   string[] keys = (igeoDatabase.Keys).Split(';');
                   // With no Types, an array of nulls is used, so each dictionary gets a null type.
                   string[] types = igeoDatabase.Types == null ? new string[keysLength] : igeoDatabase.Types.Split(';');

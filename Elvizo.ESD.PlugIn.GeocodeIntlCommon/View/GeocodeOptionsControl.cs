@@ -205,7 +205,7 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon.View
 			}
 			// Clearing first keeps a repeated call from adding the sub-panel twice.
 			this.precisionPanel.Controls.Clear();
-			this.precisionPanel.Controls.Add((Control)this.precisionControl);
+			this.precisionPanel.Controls.Add(this.precisionControl);
 			this.precisionControl.Dock = DockStyle.Fill;
 		}
 
