@@ -627,14 +627,14 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon.View
             // 
             resources.ApplyResources(this.explorerBar1, "explorerBar1");
             this.explorerBar1.GroupSettings.BorderStyleItemArea = UIElementBorderStyle.Solid;
-            this.explorerBar1.GroupSettings.HeaderButtonStyle = (UIElementButtonStyle)5;
-            this.explorerBar1.GroupSettings.Style = (GroupStyle)2;
+            this.explorerBar1.GroupSettings.HeaderButtonStyle = UIElementButtonStyle.Popup;
+            this.explorerBar1.GroupSettings.Style = GroupStyle.LargeImagesWithText;
             this.explorerBar1.GroupSpacing = 0;
             this.explorerBar1.ImageTransparentColor = Color.Magenta;
             this.explorerBar1.Name = "explorerBar1";
             this.explorerBar1.UseFlatMode = DefaultableBoolean.False;
             this.explorerBar1.UseOsThemes = DefaultableBoolean.True;
-            this.explorerBar1.ViewStyle = (UltraExplorerBarViewStyle)1;
+            this.explorerBar1.ViewStyle = UltraExplorerBarViewStyle.Standard;
             this.explorerBar1.ActiveItemChanged += new ActiveItemChangedEventHandler(this.explorerBar1_ActiveItemChanged);
             // 
             // panel1
