@@ -497,10 +497,10 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon.View
 
             if (this.listBox1.SelectedItem != null)
             {
-                dictionaryPath_type dictnaryPath = (dictionaryPath_type)this.listBox1.SelectedItem;
-                if (dictnaryPath != null)
+                dictionaryPath_type dictionaryPath = (dictionaryPath_type)this.listBox1.SelectedItem;
+                if (dictionaryPath != null)
                 {
-                    this.model.DeleteDatabaseResource(dictnaryPath);
+                    this.model.DeleteDatabaseResource(dictionaryPath);
                 }
             }
 

@@ -599,21 +599,21 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon.View
         {
             get
             {
-                int maxRangesValue = 0;
-                string maxRangesString = this.maxRangeUnitsTextBox.Text;
-                if (!string.IsNullOrEmpty(maxRangesString))
+                int maxRangeUnitsValue = 0;
+                string maxRangeUnitsString = this.maxRangeUnitsTextBox.Text;
+                if (!string.IsNullOrEmpty(maxRangeUnitsString))
                 {
                     try
                     {
-                        maxRangesValue = int.Parse(maxRangesString);
+                        maxRangeUnitsValue = int.Parse(maxRangeUnitsString);
                     }
                     catch (Exception)
                     {
-                        return maxRangesValue;
+                        return maxRangeUnitsValue;
                     }
                 }
 
-                return maxRangesValue;
+                return maxRangeUnitsValue;
             }
             set { this.maxRangeUnitsTextBox.Text = value.ToString(); }
         }
