@@ -702,7 +702,7 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon
       }
 
       /// <summary>
-      /// Converts string to bool in case ignore.
+      /// Converts an option string to bool.
       /// </summary>
       /// <param name="optionValue">The option value.</param>
       /// <returns></returns>
@@ -856,7 +856,7 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon
                string trimmedName = database.Trim();
                dictionaryPath_type dictionaryPath = null;
 
-               // Find the dictionary in the ociginal DatabaseResource list.
+               // Find the dictionary in the DefaultDatabaseResource list.
                foreach (dictionaryPath_type path in DefaultDatabaseResource)
                {
                   // Names must match exactly, including case, after trimming.
@@ -903,7 +903,7 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon
       {
          string searchOrder = string.Empty;
 
-         // OverrideDefaultSearchOrder is false, so an empty search order is saved.
+         // When OverrideDefaultSearchOrder is false, an empty search order is saved.
          if (OverrideDefaultSearchOrder)
          {
             if (invokerService != null && !string.IsNullOrEmpty(Product) && !string.IsNullOrEmpty(Module))

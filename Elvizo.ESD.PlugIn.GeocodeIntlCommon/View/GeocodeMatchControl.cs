@@ -52,7 +52,7 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon.View
         private bool isDirty;
 
         /// <summary>
-        /// count the camber of the additional exact match options.
+        /// count the number of the additional exact match options.
         /// </summary>
         private int numberExactMatchAdditional;
 
@@ -875,7 +875,7 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon.View
 
                 this.CloseMatchOnly = geocodeModel.CloseMatchesOnly;
                 this.MaxCandidates = geocodeModel.MaxCandidates;
-                // Runs while the handlers are detached, so a saved value of 0 or below -2 is
+                // Runs while the handlers are detached, so a saved value of 0 or -2 and below is
                 // flagged at once instead of on the next edit.
                 this.SetError(this.maxCandidatesTextBox);
 
@@ -1837,7 +1837,7 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon.View
         }
 
         /// <summary>
-        /// Event for exact match priCity
+        /// Event for exact match locality
         /// </summary>
         private void municipalSubCheckBox_CheckedChanged(object sender, EventArgs e)
         {
@@ -1852,7 +1852,7 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon.View
         }
 
         /// <summary>
-        /// Event for exact match secCity
+        /// Event for exact match county
         /// </summary>
         private void countrySecSubCheckBox_CheckedChanged(object sender, EventArgs e)
         {

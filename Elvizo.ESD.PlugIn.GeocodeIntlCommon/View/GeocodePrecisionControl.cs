@@ -736,7 +736,7 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon.View
         {
             bool enableFallback = isEnable || this.IsFallbackLevelAvailable;
             this.fallbackPostalCheckBox.Enabled = enableFallback;
-            // For the value 2.5 above, this also means the two boxes can differ: geographic
+            // The two boxes can differ: geographic
             // follows IsGeocodeGeographicCentroidAvailable and postal follows
             // IsGeocodePostalCentroidAvailable.
             this.fallbackGeographicCheckBox.Enabled = enableFallback && this.IsGeocodeGeographicCentroidAvailable;
