@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.IO;
-using System.Reflection;
 using System.Resources;
 using System.Text;
 
@@ -23,8 +22,7 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon
                 // The image and the resource strings are looked up in this class's own assembly,
                 // so the manifest names below must match that assembly's default namespace and
                 // folder layout.
-                Assembly parserAssembly = GetType().Assembly;
-                Stream resStream = parserAssembly.GetManifestResourceStream("Elvizo.ESD.PlugIn.GeocodeIntlCommon.GeocodeIntlCommonImage.png");
+                Stream resStream = GetType().Assembly.GetManifestResourceStream("Elvizo.ESD.PlugIn.GeocodeIntlCommon.GeocodeIntlCommonImage.png");
                 // GetManifestResourceStream returns null when the name does not match an embedded
                 // resource, and Image.FromStream then throws. Each read of the property decodes a
                 // new Image.
