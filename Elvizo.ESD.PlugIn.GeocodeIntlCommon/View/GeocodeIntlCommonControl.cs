@@ -282,9 +282,7 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon.View
             string dataToolTip = localResourceManager.GetString(dataTooltipString);
             // With no error the normal data tooltip is restored, so calling this with false undoes
             // an earlier error state.
-            string dataErrorToolTip = isError ? localResourceManager.GetString(dataErrorTooltipString) : dataToolTip;
-
-            ultraItem.ToolTipText = dataErrorToolTip;
+            ultraItem.ToolTipText = isError ? localResourceManager.GetString(dataErrorTooltipString) : dataToolTip;
         }
 
         /// <summary>

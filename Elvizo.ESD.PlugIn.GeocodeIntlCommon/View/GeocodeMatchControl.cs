@@ -1041,9 +1041,7 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon.View
         /// </summary>
         public void SetExactMatchAdditionalOptions(List<bool> additionalOptions)
         {
-            int numExactMatch = additionalOptions.Count;
-
-            for (int i = 0; i < numExactMatch; i++)
+            for (int i = 0; i < additionalOptions.Count; i++)
             {
                 switch (i)
                 {
@@ -1094,8 +1092,7 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon.View
         {
             // The loop runs over text, so tooltip must have at least as many entries or indexing
             // throws.
-            int numOptional = text.Count;
-            for (int i = 0; i < numOptional; i++)
+            for (int i = 0; i < text.Count; i++)
             {
                 this.InitializeExactMatchAdditionalOption(tooltip[i], text[i]);
             }
