@@ -2026,17 +2026,17 @@ namespace Elvizo.ESD.PlugIn.GeocodeIntlCommon.View
             // The old error is cleared first, so a value that has become valid loses its icon. An
             // empty error string is also what IsValidated treats as "no error".
             errorProvider1.SetError(textBox, "");
-            int maxCandidatesValue = 0;
+            int value = 0;
             // When the text is not an integer, the value stays 0 and the range check below sets
             // the same error a second time.
-            try { maxCandidatesValue = Convert.ToInt32(textBox.Text); }
+            try { value = Convert.ToInt32(textBox.Text); }
             catch (Exception) {
                 InitializeErrorProvider(textBox);
                 errorProvider1.SetError(textBox, _localResourceManager.GetString(MustbeIntegerError));
             }
             // 0 and anything at or below -2 are rejected. -1 is the only non-positive value
             // allowed through.
-            if (maxCandidatesValue<=-2 || maxCandidatesValue==0)
+            if (value<=-2 || value==0)
             {
                 InitializeErrorProvider(textBox);
                 errorProvider1.SetError(textBox, _localResourceManager.GetString(MustbeIntegerError));
